@@ -211,6 +211,47 @@ namespace AlmeRa
         }
 
         /// <summary>
+        /// Asks for a .csv file and writes the header and every row of dt, each field quoted
+        /// where it holds a comma, a quote or a line break. UTF-8 with a byte order mark lets
+        /// Excel read the Chinese text.
+        /// </summary>
+        public void ExportToCsv(DataTable dt)
+        {
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.Filter = "CSV文件(*.csv)|*.csv";
+            if (saveFileDialog.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            StringBuilder csv = new StringBuilder();
+            string[] fields = new string[dt.Columns.Count];
+            for (int i = 0; i < dt.Columns.Count; i++)
+            {
+                fields[i] = CsvField(dt.Columns[i].ColumnName);
+            }
+            csv.AppendLine(string.Join(",", fields));
+            foreach (DataRow row in dt.Rows)
+            {
+                for (int i = 0; i < dt.Columns.Count; i++)
+                {
+                    fields[i] = CsvField(row[i].ToString());
+                }
+                csv.AppendLine(string.Join(",", fields));
+            }
+            File.WriteAllText(saveFileDialog.FileName, csv.ToString(), new UTF8Encoding(true));
+            MessageBox.Show("导出成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private static string CsvField(string value)
+        {
+            if (value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) < 0)
+            {
+                return value;
+            }
+            return "\"" + value.Replace("\"", "\"\"") + "\"";
+        }
+
+        /// <summary>
         /// 异步收集关键词
         /// </summary>
         /// <param name="sender"></param>

@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using System.Web;
 using System.Threading;
 using HtmlAgilityPack;
+using HtmlDocument = HtmlAgilityPack.HtmlDocument;
 using skinLibrary;
 using UserClassLibrary;
 

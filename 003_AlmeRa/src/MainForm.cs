@@ -15,7 +15,22 @@ namespace AlmeRa
 {
     public partial class MainForm : skinBaseForm
     {
-        private System.ComponentModel.IContainer components = null;
+        public delegate void Labeldelegate(Label label, string text);
+        public delegate void Textdelegate(TextBox textBox, string text);
+        public delegate void Labeldelegate_Visible(Label label);
+        public delegate void LabelChangeFontColordelete(Label label);
+        public delegate void DelegateChangebtnText();
+        public delegate void DGVdelete(DataGridView dgv, DataTable dt);
+        public delegate void CkUpdateCompleteThread();
+
+        // Account id found by the last lookup; the evaluation workers read it.
+        string id_num = "";
+        bool isContinue = true;
+        string connstring = System.Configuration.ConfigurationManager.ConnectionStrings["connstring"].ConnectionString;
+        BackgroundWorker BackgroundWorker_Account;
+        BackgroundWorker BackgroundWorker_SearchKeyWords;
+        BackgroundWorker BackgroundWorker_DSR;
+
         DataTable dtTotalKeyWords = new DataTable();
         StringBuilder sbOptimize_Status = new StringBuilder();
 
