@@ -1,12 +1,20 @@
 #!/usr/bin/env bash
-# Builds and starts AlmeRa under Mono. Without a DISPLAY it opens a virtual one (Xvfb :99).
+# Builds and starts AlmeRa under Mono with the stand-ins it needs; they stop when it ends.
+# Without a DISPLAY it opens a virtual one (Xvfb :99).
 set -euo pipefail
 cd "$(dirname "$0")/.."
 bash scripts/install.sh
 dotnet build 003_AlmeRa/AlmeRa.csproj -nologo -v q
 if [ -z "${DISPLAY:-}" ]; then
+  # A virtual display with a window manager (minimize, maximize) and a system tray.
   Xvfb :99 -screen 0 1280x800x24 >/dev/null 2>&1 &
   export DISPLAY=:99
+  sleep 1
+  openbox >/dev/null 2>&1 &
+  trayer --edge bottom --align right --widthtype request --height 24 --SetDockType false >/dev/null 2>&1 &
 fi
+cp stubs/Update/Update.exe 003_AlmeRa/bin/Debug/net48/
+source scripts/standins.sh
+trap stop_standins EXIT
 cd 003_AlmeRa/bin/Debug/net48
-MONO_IOMAP=all mono AlmeRa.exe
+http_proxy="$STANDIN_PROXY" MONO_IOMAP=all mono AlmeRa.exe

@@ -5,10 +5,15 @@ set -uo pipefail
 cd "$(dirname "$0")/.."
 bash scripts/install.sh || exit 1
 dotnet build AlmeRa.sln -nologo -v q || exit 1
-runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+# The runner goes beside the tests, so that Application.StartupPath is the folder that holds
+# AlmeRa's Versions.xml, as it is for the program.
+tests=tests/AlmeRa.Tests/bin/Debug/net48
+cp "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/* "$tests/"
+source scripts/standins.sh
+trap stop_standins EXIT
 log=$(mktemp)
-MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x800x24" \
-  mono "$runner" tests/AlmeRa.Tests/bin/Debug/net48/AlmeRa.Tests.dll -noshadow 2>&1 | tee "$log"
+http_proxy="$STANDIN_PROXY" MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x800x24" \
+  mono "$tests/xunit.console.exe" "$tests/AlmeRa.Tests.dll" -noshadow ${XUNIT_ARGS:-} 2>&1 | tee "$log"
 status=${PIPESTATUS[0]}
 summary=$(grep -oE 'Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+' "$log" | tail -1)
 rm -f "$log"

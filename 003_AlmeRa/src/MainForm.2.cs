@@ -133,7 +133,11 @@ namespace AlmeRa
                 dgvSoSo.Rows.Clear();
                 dgvTaoBao.Rows.Clear();
 
-                dtTotalKeyWords.Rows.Clear();
+                // Sources of an earlier run that were not joined may still be adding rows.
+                lock (dtTotalKeyWords)
+                {
+                    dtTotalKeyWords.Rows.Clear();
+                }
 
                 btnBeginCatchKeyWords.Text = "正在提取...";
                 // A new worker is built for every run so that the handlers are attached to this

@@ -527,10 +527,14 @@ namespace AlmeRa
 				dtTemp.Rows.Add(dr);
 
 				
-				DataRow dr2=dtTotalKeyWords.NewRow();
-				dr2["关键词"]=strKeyWords[i];
-				dr2["链接"]=url_head+strKeyWords[i]+url_foot;
-				dtTotalKeyWords.Rows.Add(dr2);
+				// The four source threads share this table, which is not thread-safe.
+				lock(dtTotalKeyWords)
+				{
+					DataRow dr2=dtTotalKeyWords.NewRow();
+					dr2["关键词"]=strKeyWords[i];
+					dr2["链接"]=url_head+strKeyWords[i]+url_foot;
+					dtTotalKeyWords.Rows.Add(dr2);
+				}
 			}
 
 			// This runs on the worker thread. Invoke passes the bind to the UI thread, which owns

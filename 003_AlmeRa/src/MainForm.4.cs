@@ -468,9 +468,9 @@ namespace AlmeRa
                     int numFh = 0;
                     StringBuilder promoteValue = new StringBuilder();
 
-                    // When the target is not below the current score, no extra ratings are needed
-                    // and GetDsr is not called.
-                    if (ConvertHelper.GetDouble(describe) >= ConvertHelper.GetDouble(TotalFs))
+                    // When the target is not above the current score (an empty box counts as 0),
+                    // no extra ratings are needed and GetDsr is not called.
+                    if (ConvertHelper.GetDouble(describe) <= ConvertHelper.GetDouble(TotalFs))
                     {
                         promoteValue.Append("宝贝与描述相符DSR当前值为  " + TotalFs + "  ，预期值默认为当前值，需要5分单数量为  " + 0 + "  .\r\n");
                     }
@@ -479,7 +479,7 @@ namespace AlmeRa
                         numFs = GetDsr(pdFs, describe, TotalFs);
                         promoteValue.Append("宝贝与描述相符DSR当前值为  " + TotalFs + "  ，预期值为  " + describe + "  ，需要5分单数量为  " + numFs + "  .\r\n");
                     }
-                    if (ConvertHelper.GetDouble(attribute) >= ConvertHelper.GetDouble(TotalFu))
+                    if (ConvertHelper.GetDouble(attribute) <= ConvertHelper.GetDouble(TotalFu))
                     {
                         promoteValue.Append("卖家的服务态度DSR当前值为  " + TotalFu + "  ，预期值默认为当前值，需要5分单数量为  " + 0 + "  .\r\n");
                     }
@@ -488,7 +488,7 @@ namespace AlmeRa
                         numFu = GetDsr(pdFu, attribute, TotalFu);
                         promoteValue.Append("卖家的服务态度DSR当前值为  " + TotalFu + "  ，预期值为  " + attribute + "  ，需要5分单数量为  " + numFu + ".\r\n");
                     }
-                    if (ConvertHelper.GetDouble(speed) >= ConvertHelper.GetDouble(TotalFh))
+                    if (ConvertHelper.GetDouble(speed) <= ConvertHelper.GetDouble(TotalFh))
                     {
                         promoteValue.Append("卖家发货的速度DSR当前值为  " + TotalFh + "  ，预期值默认为当前值，需要5分单数量为  " + 0 + "  .\r\n");
                     }

@@ -11,38 +11,41 @@ namespace AlmeRa.Tests
         [Fact]
         public void TopAndSubButtonsSwitchTheirTabs()
         {
-            using (var form = new MainForm())
+            Ui.Run(() =>
             {
-                var main = Reflect.Get<TabControl>(form, "tabControl_Main");
-                string[] top = { "AccountSearch", "KeyWordsTools", "DSR", "SoftInduction", "SoftList", "ZLBlog" };
-                for (int i = top.Length - 1; i >= 0; i--)
                 {
-                    Reflect.Call(form, "skinImageButton_" + top[i] + "_MouseClick", null, Click);
-                    Assert.Equal(i, main.SelectedIndex);
-                    for (int j = 0; j < top.Length; j++)
+                    var form = Ui.MainForm;
+                    var main = Reflect.Get<TabControl>(form, "tabControl_Main");
+                    string[] top = { "AccountSearch", "KeyWordsTools", "DSR", "SoftInduction", "SoftList", "ZLBlog" };
+                    for (int i = top.Length - 1; i >= 0; i--)
                     {
-                        Assert.Equal(i == j, Reflect.Get<skinImageButton>(form, "skinImageButton_" + top[j]).Selected);
+                        Reflect.Call(form, "skinImageButton_" + top[i] + "_MouseClick", null, Click);
+                        Assert.Equal(i, main.SelectedIndex);
+                        for (int j = 0; j < top.Length; j++)
+                        {
+                            Assert.Equal(i == j, Reflect.Get<skinImageButton>(form, "skinImageButton_" + top[j]).Selected);
+                        }
+                    }
+
+                    var account = Reflect.Get<TabControl>(form, "tabControl_Account");
+                    string[] accountButtons = { "AccountInfoBasic", "Evaluate", "BuyerList", "SellerList" };
+                    for (int i = accountButtons.Length - 1; i >= 0; i--)
+                    {
+                        Reflect.Call(form, "skinImageButton_" + accountButtons[i] + "_MouseClick", null, Click);
+                        Assert.Equal(i, account.SelectedIndex);
+                        Assert.True(Reflect.Get<skinImageButton>(form, "skinImageButton_" + accountButtons[i]).Selected);
+                    }
+
+                    var keyWords = Reflect.Get<TabControl>(form, "tabControl_KeyWords");
+                    string[] keyWordButtons = { "KeyWordsCatch", "KeyWordsOptimize", "KeyWordsCombin" };
+                    for (int i = keyWordButtons.Length - 1; i >= 0; i--)
+                    {
+                        Reflect.Call(form, "skinImageButton_" + keyWordButtons[i] + "_MouseClick", null, Click);
+                        Assert.Equal(i, keyWords.SelectedIndex);
+                        Assert.True(Reflect.Get<skinImageButton>(form, "skinImageButton_" + keyWordButtons[i]).Selected);
                     }
                 }
-
-                var account = Reflect.Get<TabControl>(form, "tabControl_Account");
-                string[] accountButtons = { "AccountInfoBasic", "Evaluate", "BuyerList", "SellerList" };
-                for (int i = accountButtons.Length - 1; i >= 0; i--)
-                {
-                    Reflect.Call(form, "skinImageButton_" + accountButtons[i] + "_MouseClick", null, Click);
-                    Assert.Equal(i, account.SelectedIndex);
-                    Assert.True(Reflect.Get<skinImageButton>(form, "skinImageButton_" + accountButtons[i]).Selected);
-                }
-
-                var keyWords = Reflect.Get<TabControl>(form, "tabControl_KeyWords");
-                string[] keyWordButtons = { "KeyWordsCatch", "KeyWordsOptimize", "KeyWordsCombin" };
-                for (int i = keyWordButtons.Length - 1; i >= 0; i--)
-                {
-                    Reflect.Call(form, "skinImageButton_" + keyWordButtons[i] + "_MouseClick", null, Click);
-                    Assert.Equal(i, keyWords.SelectedIndex);
-                    Assert.True(Reflect.Get<skinImageButton>(form, "skinImageButton_" + keyWordButtons[i]).Selected);
-                }
-            }
+            });
         }
     }
 }

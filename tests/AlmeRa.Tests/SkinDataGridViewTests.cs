@@ -24,25 +24,28 @@ namespace AlmeRa.Tests
         [Fact]
         public void MouseWheelScrollsTheGridThroughTheVerticalBar()
         {
-            using (var host = new Form())
+            Ui.Run(() =>
             {
-                var grid = ShownGrid(host);
-                var bar = Reflect.Get<skinVScrollBar>(grid, "vscrollbar");
-                Assert.True(bar.Visible);
-                Assert.Equal(0, grid.DataGrid.FirstDisplayedScrollingRowIndex);
+                using (var host = new Form())
+                {
+                    var grid = ShownGrid(host);
+                    var bar = Reflect.Get<skinVScrollBar>(grid, "vscrollbar");
+                    Assert.True(bar.Visible);
+                    Assert.Equal(0, grid.DataGrid.FirstDisplayedScrollingRowIndex);
 
-                // Wheel towards the user: one arrow step down, a tenth of LargeChange.
-                grid.frmMouseScroll_MouseWheel(grid.DataGrid, new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120));
-                int step = bar.LargeChange / 10;
-                Assert.Equal(step, bar.Value);
-                Assert.True(grid.DataGrid.FirstDisplayedScrollingRowIndex > 0);
+                    // Wheel towards the user: one arrow step down, a tenth of LargeChange.
+                    grid.frmMouseScroll_MouseWheel(grid.DataGrid, new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120));
+                    int step = bar.LargeChange / 10;
+                    Assert.Equal(step, bar.Value);
+                    Assert.True(grid.DataGrid.FirstDisplayedScrollingRowIndex > 0);
 
-                // Wheel away from the user: back up, never below 0.
-                grid.frmMouseScroll_MouseWheel(grid.DataGrid, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120));
-                grid.frmMouseScroll_MouseWheel(grid.DataGrid, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120));
-                Assert.Equal(0, bar.Value);
-                Assert.Equal(0, grid.DataGrid.FirstDisplayedScrollingRowIndex);
-            }
+                    // Wheel away from the user: back up, never below 0.
+                    grid.frmMouseScroll_MouseWheel(grid.DataGrid, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120));
+                    grid.frmMouseScroll_MouseWheel(grid.DataGrid, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120));
+                    Assert.Equal(0, bar.Value);
+                    Assert.Equal(0, grid.DataGrid.FirstDisplayedScrollingRowIndex);
+                }
+            });
         }
     }
 }

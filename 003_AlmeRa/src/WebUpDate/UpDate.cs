@@ -11,9 +11,13 @@ namespace AlmeRa.WebUpDate
     [WebServiceBinding(Name = "UpDateSoap", Namespace = "http://tempuri.org/")]
     public class UpDate : SoapHttpClientProtocol
     {
+        // Read once, before the first client exists: under Mono, System.Web.Services takes over
+        // the configuration system when it starts, and App.config can't be read after that.
+        private static readonly string DefaultUrl = ConfigurationManager.AppSettings["AlmeRa_WebUpDate_UpDate"];
+
         public UpDate()
         {
-            this.Url = ConfigurationManager.AppSettings["AlmeRa_WebUpDate_UpDate"];
+            this.Url = DefaultUrl;
         }
 
         /// <summary>

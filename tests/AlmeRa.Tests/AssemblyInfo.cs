@@ -1,0 +1,4 @@
+using Xunit;
+
+// The tests drive WinForms windows, which must not run on several threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
