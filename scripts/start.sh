@@ -4,7 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 bash scripts/install.sh
-dotnet build 003_AlmeRa/AlmeRa.csproj -nologo -v q
+dotnet build AlmeRa.sln -nologo -v q
 if [ -z "${DISPLAY:-}" ]; then
   # A virtual display with a window manager (minimize, maximize) and a system tray.
   Xvfb :99 -screen 0 1280x800x24 >/dev/null 2>&1 &

@@ -24,6 +24,11 @@ namespace AlmeRa.Tests
             }
             throw new MissingFieldException(field);
         }
+
+        public static void Set(object target, string field, object value)
+        {
+            target.GetType().GetField(field, Any).SetValue(target, value);
+        }
     }
 
     class MissingFieldException : System.Exception
