@@ -7,6 +7,7 @@ using Lucene.Net.Documents;
 using Lucene.Net.Store;
 using Lucene.Net.Analysis;
 using System.IO;
+using Directory = System.IO.Directory;
 using NBearLite;
 using System.Data;
 using System.Configuration;
