@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using skinLibrary;
@@ -17,6 +18,7 @@ namespace AlmeRa.Tests
             host.Controls.Add(grid);
             host.Show();
             for (int i = 0; i < 6; i++) grid.DataGrid.Columns.Add("c" + i, "c" + i);
+            grid.DataGrid.RowTemplate.Height = 22;
             grid.RowCount = 40;
             return grid;
         }
@@ -45,6 +47,75 @@ namespace AlmeRa.Tests
                     Assert.Equal(0, bar.Value);
                     Assert.Equal(0, grid.DataGrid.FirstDisplayedScrollingRowIndex);
                 }
+            });
+        }
+
+        [Fact]
+        public void BarRangesComeFromRowHeightsAndColumnWidths()
+        {
+            Ui.Run(() =>
+            {
+                using (var host = new Form())
+                {
+                    var grid = ShownGrid(host);
+                    var dgv = grid.DataGrid;
+                    var vertical = Reflect.Get<skinVScrollBar>(grid, "vscrollbar");
+                    var horizontal = Reflect.Get<skinHScrollBar>(grid, "hscrollbar");
+                    // The first pass sized the vertical range before the horizontal bar took its
+                    // strip off the grid's height; the next one works from the final sizes.
+                    Reflect.Call(grid, "refershDataGridSize");
+
+                    Assert.Equal(40 * 22, vertical.Maximum);
+                    Assert.Equal(40 * 22 - (dgv.Height - dgv.ColumnHeadersHeight), vertical.LargeChange);
+                    int widths = 0;
+                    foreach (DataGridViewColumn column in dgv.Columns) widths += column.Width;
+                    Assert.True(horizontal.Visible);
+                    Assert.Equal(widths, horizontal.Maximum);
+                    Assert.Equal(widths - (dgv.Width - dgv.RowHeadersWidth), horizontal.LargeChange);
+                }
+            });
+        }
+
+        [Theory]
+        [InlineData(0, 0)]
+        [InlineData(30, 1)]   // inside row 1, more than half of it still shown
+        [InlineData(60, 3)]   // inside row 2, less than half of it still shown: the next row
+        [InlineData(873, 39)]  // less than half of the last row shown: stays on the last row
+        public void BarValuePicksTheFirstDisplayedRow(int value, int row)
+        {
+            Ui.Run(() =>
+            {
+                using (var host = new Form())
+                {
+                    var grid = ShownGrid(host);
+                    Reflect.Get<skinVScrollBar>(grid, "vscrollbar").Value = value;
+                    Reflect.Call(grid, "OnVScrollValueChange", null, EventArgs.Empty);
+                    Assert.Equal(row, grid.DataGrid.FirstDisplayedScrollingRowIndex);
+                }
+            });
+        }
+
+        [Fact]
+        public void ArrowStepsAreATenthOfLargeChangeWithinZeroAndLargeChange()
+        {
+            Ui.Run(() =>
+            {
+                var bar = new skinVScrollBar { LargeChange = 100 };
+                int raised = 0;
+                bar.ValueChanged += (sender, e) => raised++;
+                bar.Value = 95;
+                bar.OnScorllKeyUp();
+                Assert.Equal(100, bar.Value);
+                bar.OnScorllKeyDown();
+                Assert.Equal(90, bar.Value);
+                bar.Value = 5;
+                bar.OnScorllKeyDown();
+                Assert.Equal(0, bar.Value);
+                Assert.Equal(3, raised);
+
+                bar.LargeChange = 5;
+                bar.OnScorllKeyUp();
+                Assert.Equal(1, bar.Value);
             });
         }
     }
