@@ -563,7 +563,7 @@ namespace AlmeRa
                 using (SolidBrush b = new SolidBrush(c))
                     try
                     {
-                        e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font, b, e.RowBounds.Location.X + 20, e.RowBounds.Location.Y + 6);
+                        e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font ?? dataGridView1.Font, b, e.RowBounds.Location.X + 20, e.RowBounds.Location.Y + 6);
                     }
                     finally
                     {
@@ -587,7 +587,7 @@ namespace AlmeRa
                 using (SolidBrush b = new SolidBrush(c))
                     try
                     {
-                        e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font, b, e.RowBounds.Location.X + 20, e.RowBounds.Location.Y + 6);
+                        e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font ?? dataGridView1.Font, b, e.RowBounds.Location.X + 20, e.RowBounds.Location.Y + 6);
                     }
                     finally
                     {
@@ -611,7 +611,7 @@ namespace AlmeRa
                 using (SolidBrush b = new SolidBrush(c))
                     try
                     {
-                        e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font, b, e.RowBounds.Location.X + 20, e.RowBounds.Location.Y + 6);
+                        e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font ?? dataGridView1.Font, b, e.RowBounds.Location.X + 20, e.RowBounds.Location.Y + 6);
                     }
                     finally
                     {
@@ -635,7 +635,7 @@ namespace AlmeRa
                 using (SolidBrush b = new SolidBrush(c))
                     try
                     {
-                        e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font, b, e.RowBounds.Location.X + 20, e.RowBounds.Location.Y + 6);
+                        e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font ?? dataGridView1.Font, b, e.RowBounds.Location.X + 20, e.RowBounds.Location.Y + 6);
                     }
                     finally
                     {

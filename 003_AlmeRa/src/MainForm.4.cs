@@ -345,7 +345,7 @@ namespace AlmeRa
             {
                 // Draws the 1-based row number into the row header, 20 px right and 6 px down from
                 // the row's corner.
-                e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font, gridBrush, e.RowBounds.Location.X + 20, e.RowBounds.Location.Y + 6);
+                e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font ?? grid.Font, gridBrush, e.RowBounds.Location.X + 20, e.RowBounds.Location.Y + 6);
             }
             finally
             {

@@ -53,6 +53,12 @@ namespace AlmeRa.Tests
                     Mine(form, "手机", 1);
                     Ui.Until(() => Grids.All(g => Rows(form, g) == (g == "dgvTaoBao" ? 10 : 5)));
                     Assert.Equal("手机壳", Reflect.Get<DataGridView>(form, "dgvBaiDu").Rows[1].Cells[0].Value);
+                    // Painting runs the row-number handlers.
+                    foreach (var g in Grids)
+                    {
+                        var dgv = Reflect.Get<DataGridView>(form, g);
+                        using (var picture = new System.Drawing.Bitmap(dgv.Width, dgv.Height)) dgv.DrawToBitmap(picture, dgv.ClientRectangle);
+                    }
 
                     // Depth 2 asks again for each of the five: 5 + 2 + 1 + 1 + 1 more words.
                     Mine(form, "手机", 2);
