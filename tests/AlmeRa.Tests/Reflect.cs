@@ -22,17 +22,12 @@ namespace AlmeRa.Tests
                 var info = type.GetField(field, Any);
                 if (info != null) return (T)info.GetValue(target);
             }
-            throw new MissingFieldException(field);
+            throw new System.MissingFieldException(target.GetType().Name, field);
         }
 
         public static void Set(object target, string field, object value)
         {
             target.GetType().GetField(field, Any).SetValue(target, value);
         }
-    }
-
-    class MissingFieldException : System.Exception
-    {
-        public MissingFieldException(string name) : base(name) { }
     }
 }

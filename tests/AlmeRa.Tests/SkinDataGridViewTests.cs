@@ -118,5 +118,36 @@ namespace AlmeRa.Tests
                 Assert.Equal(1, bar.Value);
             });
         }
+
+        /// <summary>skinHScrollBar's arrows take the same steps; it reads where the pointer is.</summary>
+        [Fact]
+        public void HorizontalArrowClicksStepWithinZeroAndLargeChange()
+        {
+            Ui.Run(() =>
+            {
+                using (var host = new Form())
+                {
+                    var skin = new skinData();
+                    skin.HScrollBarSkinUp = skin.HScrollBarSkinDown = skin.HScrollBarSkinBottom = skin.HScrollBarSkinMiddle = new Bitmap(14, 14);
+                    var bar = new skinHScrollBar { Skin = skin, Width = 200, Maximum = 200, LargeChange = 100 };
+                    host.Controls.Add(bar);
+                    host.Show();
+                    Action<int> clickAt = x =>
+                    {
+                        Cursor.Position = bar.PointToScreen(new Point(x, 7));
+                        Reflect.Call(bar, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, 7, 0));
+                        Reflect.Call(bar, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, x, 7, 0));
+                    };
+                    bar.Value = 95;
+                    clickAt(195);
+                    Assert.Equal(100, bar.Value);
+                    clickAt(5);
+                    Assert.Equal(90, bar.Value);
+                    bar.Value = 3;
+                    clickAt(5);
+                    Assert.Equal(0, bar.Value);
+                }
+            });
+        }
     }
 }
