@@ -88,7 +88,7 @@ namespace SqlServerStandIn
                     {
                         case PreLogin: Send(PreLoginReply()); break;
                         case Login7: Send(LoginReply(message)); break;
-                        case SqlBatch: Send(Execute(Encoding.Unicode.GetString(message, HeadersLength(message), message.Length - HeadersLength(message)), new Dictionary<string, object>(), 0xFD)); break;
+                        case SqlBatch: Send(ExecuteBatch(message)); break;
                         case Rpc: Send(ExecuteRpc(message)); break;
                         default: return;
                     }
@@ -186,6 +186,12 @@ namespace SqlServerStandIn
             // ALL_HEADERS starts with its own total length; a message without it starts with text.
             int total = BitConverter.ToInt32(message, 0);
             return total >= 4 && total < message.Length && total <= 1024 ? total : 0;
+        }
+
+        byte[] ExecuteBatch(byte[] message)
+        {
+            int headers = HeadersLength(message);
+            return Execute(Encoding.Unicode.GetString(message, headers, message.Length - headers), new Dictionary<string, object>(), 0xFD);
         }
 
         byte[] ExecuteRpc(byte[] message)

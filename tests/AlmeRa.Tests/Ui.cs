@@ -89,11 +89,7 @@ namespace AlmeRa.Tests
         public static void Pump(int milliseconds)
         {
             var clock = Stopwatch.StartNew();
-            while (clock.ElapsedMilliseconds < milliseconds)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
+            Until(() => clock.ElapsedMilliseconds >= milliseconds, milliseconds + 1000);
         }
     }
 
