@@ -5,10 +5,15 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 bash scripts/install.sh
 dotnet build 002_skinLibrary/example/SkinExample.csproj -nologo -v q
+# The display processes started here, ended with the example.
+display_pids=""
+trap 'kill $display_pids 2>/dev/null || true' EXIT
 if [ -z "${DISPLAY:-}" ]; then
   Xvfb :99 -screen 0 1280x800x24 >/dev/null 2>&1 &
+  display_pids="$!"
   export DISPLAY=:99
   sleep 1
   openbox >/dev/null 2>&1 &
+  display_pids="$display_pids $!"
 fi
 mono 002_skinLibrary/example/bin/Debug/net48/SkinExample.exe

@@ -643,7 +643,8 @@ namespace AlmeRa
 
         private void llblUpDate_Click(object sender, EventArgs e)
         {
-            ckCompleteThread();
+            // Application.Exit disposes the form: it runs once the link has finished its mouse-up.
+            this.BeginInvoke(new CkUpdateCompleteThread(ckCompleteThread));
 
         }
 

@@ -8,6 +8,22 @@ namespace AlmeRa
 		private System.ComponentModel.IContainer components;
 
         /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+                // Mono's NotifyIcon does not add itself to the container it is given; left to its
+                // finalizer, it is removed from the tray after the X connection has closed.
+                notifyIcon.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
