@@ -18,6 +18,8 @@ namespace skinLibrary
         private skinButton m_btnClose;
         // Where the left button went down in the title band; Empty while not dragging.
         private Point m_dragStart = Point.Empty;
+        // The bounds before maximizing; Empty while the window is not maximized.
+        private Rectangle m_restoreBounds = Rectangle.Empty;
 
         public skinBaseForm()
         {
@@ -102,9 +104,16 @@ namespace skinLibrary
             this.WindowState = FormWindowState.Minimized;
         }
 
+        /// <summary>
+        /// Maximizes to the screen's working area and restores the bounds from before, by
+        /// setting the bounds: Mono's X11 driver does not restore a maximized frameless window
+        /// reliably, and leaves its client window at the old size after a trip through Minimized.
+        /// </summary>
         private void OnMaximizeClick(object sender, EventArgs e)
         {
-            this.WindowState = this.WindowState == FormWindowState.Maximized ? FormWindowState.Normal : FormWindowState.Maximized;
+            Rectangle bounds = m_restoreBounds.IsEmpty ? Screen.GetWorkingArea(this) : m_restoreBounds;
+            m_restoreBounds = m_restoreBounds.IsEmpty ? this.Bounds : Rectangle.Empty;
+            this.Bounds = bounds;
         }
 
         private void OnCloseClick(object sender, EventArgs e)
@@ -120,7 +129,7 @@ namespace skinLibrary
         {
             if (m_btnMaximize != null)
             {
-                m_btnMaximize.ButtonType = (byte)(this.WindowState == FormWindowState.Maximized ? 4 : 2);
+                m_btnMaximize.ButtonType = (byte)(m_restoreBounds.IsEmpty ? 2 : 4);
                 m_btnMaximize.Invalidate();
             }
             base.OnResize(e);
@@ -150,7 +159,7 @@ namespace skinLibrary
 
         protected override void OnMouseMove(MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left && m_dragStart != Point.Empty && this.WindowState == FormWindowState.Normal)
+            if (e.Button == MouseButtons.Left && m_dragStart != Point.Empty && this.WindowState == FormWindowState.Normal && m_restoreBounds.IsEmpty)
             {
                 this.Location = new Point(this.Location.X + e.X - m_dragStart.X, this.Location.Y + e.Y - m_dragStart.Y);
             }

@@ -664,10 +664,12 @@ namespace AlmeRa
         /// <param name="e"></param>
         private void notifyIcon_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            // Hides the tray icon again, then shows the form before setting it back to Normal.
-            notifyIcon.Visible = false;
+            // Shows the form and sets it back to Normal, then hides the tray icon again: Mono raises
+            // Resize while Show still reports Minimized, and MainForm_Resize leaves a form in the
+            // tray alone.
             this.Show();
             this.WindowState = FormWindowState.Normal;
+            notifyIcon.Visible = false;
             this.Focus();
         }
 
@@ -680,7 +682,7 @@ namespace AlmeRa
         {
             // Minimizing hides the form and shows the tray icon instead.
             // notifyIcon_MouseDoubleClick and the Open menu item undo this.
-            if (this.WindowState == FormWindowState.Minimized)
+            if (this.WindowState == FormWindowState.Minimized && !notifyIcon.Visible)
             {
                 notifyIcon.Visible = true;
                 this.Hide();
@@ -706,9 +708,9 @@ namespace AlmeRa
 
         private void toolStripMenuItem_Open_Click(object sender, EventArgs e)
         {
-            notifyIcon.Visible = false;
             this.Show();
             this.WindowState = FormWindowState.Normal;
+            notifyIcon.Visible = false;
             this.Focus();
         }
 

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AlmeRa.Tests
 {
-    /// <summary>Job 2: the skinned window's close button hides it to the tray; 打开 brings it back.</summary>
+    /// <summary>Job 2: the skinned window's close button hides it to the tray; 打开 brings it back; maximize and restore.</summary>
     public class WindowTests
     {
         static void Press(Form form, byte buttonType)
@@ -16,8 +16,8 @@ namespace AlmeRa.Tests
         }
 
         /// <summary>
-        /// Close and 打开 run through the program's own handlers. Minimize and maximize need a
-        /// window manager, which the tests' display has not (scripts/start.sh starts one).
+        /// Close and 打开 run through the program's own handlers. Minimize needs a window manager,
+        /// which the tests' display has not (scripts/start.sh starts one).
         /// </summary>
         [Fact]
         public void CloseHidesToTheTrayAndOpenRestores()
@@ -44,6 +44,34 @@ namespace AlmeRa.Tests
                     Reflect.Call(form, "notifyIcon_MouseDoubleClick", null, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
                     Ui.Pump(200);
                     Assert.True(form.Visible, "a double-click on the tray icon restores the window");
+                }
+            });
+        }
+
+        /// <summary>
+        /// Maximize fills the screen's working area and turns into restore, which puts back the
+        /// bounds from before, also after a trip to the tray.
+        /// </summary>
+        [Fact]
+        public void MaximizeAndRestoreToggleTheBounds()
+        {
+            Ui.Run(() =>
+            {
+                using (new Dialogs())
+                {
+                    var form = Ui.MainForm;
+                    var before = form.Bounds;
+                    Press(form, 2);
+                    Assert.Equal(Screen.GetWorkingArea(form), form.Bounds);
+
+                    Press(form, 3);
+                    Reflect.Call(form, "notifyIcon_MouseDoubleClick", null, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+                    Ui.Pump(200);
+                    Assert.Equal(Screen.GetWorkingArea(form), form.Bounds);
+
+                    Press(form, 4);
+                    Assert.Equal(before, form.Bounds);
+                    Assert.Contains(form.Controls.OfType<skinButton>(), b => b.ButtonType == 2);
                 }
             });
         }
