@@ -106,8 +106,8 @@ namespace skinLibrary
 
         /// <summary>
         /// Maximizes to the screen's working area and restores the bounds from before, by
-        /// setting the bounds: Mono's X11 driver does not restore a maximized frameless window
-        /// reliably, and leaves its client window at the old size after a trip through Minimized.
+        /// setting the bounds: with a window manager, Mono's X11 driver does not restore a frameless
+        /// window maximized through WindowState.
         /// </summary>
         private void OnMaximizeClick(object sender, EventArgs e)
         {
