@@ -40,6 +40,7 @@ namespace IndexDll
                     lStartPos = 0;
                 }
                 //打开网络连接
+                Stream st = null;
                 try
                 {
                     System.Net.HttpWebRequest Myrq = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(url);
@@ -52,7 +53,7 @@ namespace IndexDll
 
 
                     //下面这段代码从连接读取网页数据
-                    Stream st = Myrq.GetResponse().GetResponseStream();
+                    st = Myrq.GetResponse().GetResponseStream();
 
                     byte[] by = new byte[512];
                     int osize = 0;
@@ -77,6 +78,7 @@ namespace IndexDll
                 catch (Exception ex)
                 {
                     fs.Close();
+                    if (st != null) st.Close();
                     throw new Exception("下载过程中出现错误:" + ex.ToString());
                 }
 
@@ -98,6 +100,7 @@ namespace IndexDll
                     lStartPos = 0;
                 }
                 //打开网络连接
+                Stream st = null;
                 try
                 {
                     System.Net.HttpWebRequest Myrq = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(sqlFileUrl);
@@ -110,7 +113,7 @@ namespace IndexDll
 
 
                     //下面这段代码从连接读取网页数据
-                    Stream st = Myrq.GetResponse().GetResponseStream();
+                    st = Myrq.GetResponse().GetResponseStream();
 
                     byte[] by = new byte[512];
                     int osize = 0;
@@ -150,6 +153,7 @@ namespace IndexDll
                 catch (Exception ex)
                 {
                     fs.Close();
+                    if (st != null) st.Close();
                     throw new Exception("下载过程中出现错误:" + ex.ToString());
                 }
             }

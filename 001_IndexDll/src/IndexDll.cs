@@ -55,7 +55,7 @@ namespace IndexDll
 
                 }
                 CopyFolderTo(savePath, TargetPath);
-                DateTime Etime = DateTime.Now.AddMinutes(10);
+                DateTime Etime = DateTime.Now;
                 StreamWriter Sw = new StreamWriter(LogPath, true);
                 Sw.WriteLine("-----" + DateTime.Now.ToString() + "-----\n");
                 Sw.WriteLine("执行成功!（用时：" + DateDiff(Stime, Etime, "s") + "秒钟）\n");
@@ -143,13 +143,13 @@ namespace IndexDll
                 case "d":
                     return ts.Days;
                 case "h":
-                    return ts.Hours;
+                    return (int)ts.TotalHours;
                 case "m":
-                    return ts.Minutes;
+                    return (int)ts.TotalMinutes;
                 case "s":
-                    return ts.Seconds;
+                    return (int)ts.TotalSeconds;
                 case "ms":
-                    return ts.Milliseconds;
+                    return (int)ts.TotalMilliseconds;
                 default:
                     return 0;
             }
