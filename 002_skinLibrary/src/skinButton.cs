@@ -55,6 +55,8 @@ namespace skinLibrary
 			if( disposing )
 			{
 				if(components != null) components.Dispose();
+				m_g.Dispose();
+				m_newMap.Dispose();
 			}
 			base.Dispose(disposing);
 		}
@@ -112,7 +114,9 @@ namespace skinLibrary
 		private void OnResize(object sender, EventArgs e)
 		{
 			// The buffer must track Width and Height, because the slice rectangles are computed
-			// from them.
+			// from them. The old buffer and its Graphics are disposed first.
+			m_g.Dispose();
+			m_newMap.Dispose();
 			m_newMap=new Bitmap(this.Width,this.Height);
 			m_g=Graphics.FromImage(m_newMap);
 		}
@@ -223,26 +227,28 @@ namespace skinLibrary
 				if(m_ButtonType==0)
 				{
 
-					// The left slice is drawn at full control height, while the middle and right
-					// slices keep the bitmap's height.
+					// All three slices keep the bitmap's height.
 					int left=m_skin.ButtonLeftWidth;
 					int right=m_skin.ButtonRightWidth;
 
 					//画左边
-					m_g.DrawImage(skin,new Rectangle(0,0,left,Height),new Rectangle(0,0,left,skin.Height),GraphicsUnit.Pixel);
+					m_g.DrawImage(skin,new Rectangle(0,0,left,skin.Height),new Rectangle(0,0,left,skin.Height),GraphicsUnit.Pixel);
 					//画中间
 					m_g.DrawImage(skin,new Rectangle(left,0,Width-left-right,skin.Height),new Rectangle(left,0,skin.Width-left-right,skin.Height),GraphicsUnit.Pixel);					
 					//画右边
 					m_g.DrawImage(skin,new Rectangle(Width-right,0,right,skin.Height),new Rectangle(skin.Width-right,0,right,skin.Height),GraphicsUnit.Pixel);
 					
 					//写字
-					System.Drawing.StringFormat format=new StringFormat();
-					format.Alignment=StringAlignment.Center;
-					format.LineAlignment=StringAlignment.Center;
-					if(Enabled)
-						m_g.DrawString(this.Text,new Font("宋体",9),new SolidBrush(Color.Black),new Rectangle(0,1,this.Width,this.Height),format);
-					else
-						m_g.DrawString(this.Text,new Font("宋体",9),new SolidBrush(Color.Gray),new Rectangle(0,1,this.Width,this.Height),format);
+					using(System.Drawing.StringFormat format=new StringFormat())
+					using(Font font=new Font("宋体",9))
+					{
+						format.Alignment=StringAlignment.Center;
+						format.LineAlignment=StringAlignment.Center;
+						if(Enabled)
+							m_g.DrawString(this.Text,font,Brushes.Black,new Rectangle(0,1,this.Width,this.Height),format);
+						else
+							m_g.DrawString(this.Text,font,Brushes.Gray,new Rectangle(0,1,this.Width,this.Height),format);
+					}
 
 					pevent.Graphics.DrawImage(m_newMap,0,0);
 
@@ -264,7 +270,10 @@ namespace skinLibrary
 										 new Point(1,0)
 									 };
 					path.AddPolygon(pointAry);
+					Region oldRegion=Region;
 					Region=new Region(path);
+					path.Dispose();
+					if(oldRegion!=null) oldRegion.Dispose();
 				}
 				else
 				{

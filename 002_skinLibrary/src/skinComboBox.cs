@@ -75,6 +75,8 @@ namespace skinLibrary
                             image = m_skin.ComboBoxSkinSelected;
                             break;
                     }
+                    // A skin without the bitmap for this state leaves the native look.
+                    if ( image == null ) return;
                     // Three-slice stretch: the edges are copied at their own width and the middle
                     // strip is stretched. Example: a 100 px image with edges of 5 and 20 in a 200
                     // px control maps 75 source pixels onto 175.

@@ -46,13 +46,27 @@ namespace skinLibrary
         }
 
         /// <summary>
-        /// The setter only stores the reference. The event handlers and the Controls entry from the
-        /// constructor stay on the grid created there.
+        /// A new grid takes the place of the current one: shown in its place without its native
+        /// bars, with the same events recomputing the skinned bars.
         /// </summary>
         public System.Windows.Forms.DataGridView DataGrid
         {
             get { return m_datagridview;}
-            set { m_datagridview = value;}
+            set
+            {
+                this.Controls.Remove(m_datagridview);
+                m_datagridview = value;
+                m_datagridview.ScrollBars = System.Windows.Forms.ScrollBars.None;
+                m_datagridview.Location = new Point(2, 2);
+                m_datagridview.SelectionChanged += new EventHandler(OnDataGridSelectionChanged);
+                m_datagridview.ColumnWidthChanged += new DataGridViewColumnEventHandler(OnDataGridColumnWidthChanged);
+                m_datagridview.RowHeightChanged += new DataGridViewRowEventHandler(OnDataGridRowHeightChanged);
+                m_datagridview.ColumnHeadersHeightChanged += new EventHandler(OnDataGridColumnHeadersHeightChanged);
+                m_datagridview.RowHeadersWidthChanged += new EventHandler(OnDataGridRowHeadersWidthChanged);
+                m_datagridview.MouseWheel += frmMouseScroll_MouseWheel;
+                this.Controls.Add(m_datagridview);
+                refershDataGridSize();
+            }
         }
 
         #endregion
@@ -282,7 +296,8 @@ namespace skinLibrary
                         hscrollbar.Top = this.Height - 14;
                         if (vscrollbar.Visible == true)
                         {
-                            hscrollbar.Width = this.Width - 10;
+                            hscrollbar.Width = this.Width - 14;
+                            vscrollbar.Height = this.Height - 14;
                         }
                         else
                         {

@@ -255,6 +255,8 @@ namespace skinLibrary
             {
                 e.Graphics.DrawImage( this.DownArrowImage, new System.Drawing.Rectangle( new System.Drawing.Point( this.Width - DownArrowImage.Width, 0 ), new System.Drawing.Size( DownArrowImage.Width, this.Height ) ) );
             }
+            sbBrush.Dispose();
+            fgbrush.Dispose();
         }
 
         public override bool AutoSize
@@ -281,14 +283,12 @@ namespace skinLibrary
             Point p = this.PointToClient( Cursor.Position );
 
             int sizeOfThumbTrack = this.Width - (this.UpArrowImage.Width + this.DownArrowImage.Width);
-            float pixelOfLargeChange = (float)LargeChange / (float)this.Maximum * sizeOfThumbTrack;
-            int sizeOfThumb = (int)pixelOfLargeChange;
+            int sizeOfThumb = GetThumbWidth();
 
             int locationOfThumb = moThumbLeft;
             locationOfThumb += this.UpArrowImage.Width;
-            // The thumb hit area is LargeChange/Maximum of the track wide and starts one pixel
-            // down. Example: width 100, arrows 14 each, LargeChange 10, Maximum 100 give a 72 px
-            // track and a 7 px hit width.
+            // The thumb hit area is the drawn thumb: the thumb image's width, starting one pixel
+            // down.
             Rectangle thumbRect = new Rectangle( new Point( locationOfThumb, 1 ), new Size( sizeOfThumb, this.ThumbMiddleImage.Height ) );
             if ( thumbRect.Contains( p ) )
             {
@@ -343,8 +343,9 @@ namespace skinLibrary
         private void MoveThumb( int x )
         {
             int sizeOfThumbTrack = this.Width - (this.UpArrowImage.Width + this.DownArrowImage.Width) - this.moThumbMiddleImage.Width;
-            // Subtracting the left arrow width makes 0 the start of the track.
-            x -= this.UpArrowImage.Width;
+            // Subtracting the left arrow width makes 0 the start of the track, and the grab offset
+            // keeps the point grabbed under the pointer.
+            x -= this.UpArrowImage.Width + this.nClickPoint;
 
             // Example: a 58 px track, x of 29 after the offset and LargeChange 100 give 50.
             int pointLocation = (int)((float)x / (float)sizeOfThumbTrack * LargeChange);
@@ -390,15 +391,11 @@ namespace skinLibrary
         }
 
         /// <summary>
-        /// Same thumb width formula as in painting and hit testing; changes must be kept in step
-        /// across all three.
+        /// The thumb is drawn at its image width, so hit testing uses the same width.
         /// </summary>
         private int GetThumbWidth()
         {
-            int sizeOfThumbTrack = this.Width - (this.UpArrowImage.Width + this.DownArrowImage.Width);
-            float pixelOfLargeChange = (float)LargeChange / (float)this.Maximum * sizeOfThumbTrack;
-            int sizeOfThumb = (int)pixelOfLargeChange;
-            return sizeOfThumb;
+            return this.ThumbMiddleImage.Width;
         }
 
         public skinData Skin

@@ -17,6 +17,11 @@ namespace skinLibrary
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                m_g.Dispose();
+                m_newMap.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -192,6 +197,8 @@ namespace skinLibrary
             {
                 g.DrawString(this.TabPages[i].Text, this.Font, bru, this.GetTabRect(i), sf);
             }
+            sf.Dispose();
+            bru.Dispose();
         }
 
         #region 字段

@@ -47,8 +47,7 @@ namespace skinLibrary
             //添加文本框控件
             m_textBox = new TextBox();
             m_textBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            // The width comes from the outer width at construction, with 3 px margins; OnResize
-            // resizes only the background, so the inner box keeps this width.
+            // The width follows the outer width with 3 px margins; OnResize keeps it in step.
             m_textBox.Width = Width - 6;
             m_textBox.Left = 3;
             m_textBox.Top = 3;
@@ -75,6 +74,12 @@ namespace skinLibrary
             base.OnResize(e);
             m_bgBox.Width = this.Width;
             m_bgBox.Height = this.Height;
+            m_textBox.Width = this.Width - 6;
+            // The skin background is rendered for the new size; a Bitmap needs a positive width.
+            if ( bgImg != null && this.Width > 0 )
+            {
+                this.DrawBG( this.ContainsFocus && bgImgEnter != null ? bgImgEnter : bgImg );
+            }
         }
 
         /// <summary>
@@ -93,6 +98,7 @@ namespace skinLibrary
                 graphics.DrawImage(bMap, new Rectangle(iLeft, 0, this.Width - iLeft - iRight, bMap.Height), new Rectangle(iLeft, 0, bMap.Width - iLeft - iRight, bMap.Height), GraphicsUnit.Pixel);
                 graphics.DrawImage(bMap, new Rectangle(this.Width - iRight, 0, iRight, bMap.Height), new Rectangle(bMap.Width - iRight, 0, iRight, bMap.Height), GraphicsUnit.Pixel);
             }
+            if ( m_bgBox.Image != null ) m_bgBox.Image.Dispose();
             m_bgBox.Image = bitmap;
         }
 
@@ -185,7 +191,10 @@ namespace skinLibrary
                 };
 
                 gp.AddPolygon( Points );
+                Region oldRegion = this.Region;
                 this.Region = new Region( gp );
+                gp.Dispose();
+                if ( oldRegion != null ) oldRegion.Dispose();
             }
         }
 

@@ -215,7 +215,7 @@ namespace skinLibrary
             Point p = this.PointToClient( Cursor.Position );
 
             int sizeOfThumbTrack = this.Height - (this.UpArrowImage.Height + this.DownArrowImage.Height);
-            int sizeOfThumb = (int)((float)LargeChange / (float)this.Maximum * sizeOfThumbTrack);
+            int sizeOfThumb = this.ThumbMiddleImage.Height;
 
             int locationOfThumb = moThumbTop + this.UpArrowImage.Height;
             Rectangle thumbRect = new Rectangle( new Point( 1, locationOfThumb ), new Size( this.ThumbMiddleImage.Width, sizeOfThumb ) );
@@ -247,7 +247,7 @@ namespace skinLibrary
         private void MoveThumb( int y )
         {
             int sizeOfThumbTrack = this.Height - (this.UpArrowImage.Height + this.DownArrowImage.Height) - this.moThumbMiddleImage.Height;
-            y -= this.UpArrowImage.Height;
+            y -= this.UpArrowImage.Height + this.nClickPoint;
 
             int pointLocation = (int)((float)y / (float)sizeOfThumbTrack * LargeChange);
             if ( pointLocation < 0 ) pointLocation = 0;

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using skinLibrary;
@@ -46,6 +47,29 @@ namespace AlmeRa.Tests
                     grid.frmMouseScroll_MouseWheel(grid.DataGrid, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120));
                     Assert.Equal(0, bar.Value);
                     Assert.Equal(0, grid.DataGrid.FirstDisplayedScrollingRowIndex);
+                }
+            });
+        }
+
+        [Fact]
+        public void AGridHandedInTakesThePlaceOfTheOwnOneAndScrolls()
+        {
+            Ui.Run(() =>
+            {
+                using (var host = new Form())
+                {
+                    var grid = ShownGrid(host);
+                    var own = grid.DataGrid;
+                    var replacement = new DataGridView();
+                    grid.DataGrid = replacement;
+                    Assert.Contains(replacement, grid.Controls.Cast<Control>());
+                    Assert.DoesNotContain(own, grid.Controls.Cast<Control>());
+
+                    replacement.Columns.Add("c", "c");
+                    replacement.RowTemplate.Height = 22;
+                    grid.RowCount = 40;
+                    grid.frmMouseScroll_MouseWheel(replacement, new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120));
+                    Assert.True(replacement.FirstDisplayedScrollingRowIndex > 0);
                 }
             });
         }
@@ -119,9 +143,13 @@ namespace AlmeRa.Tests
             });
         }
 
-        /// <summary>skinHScrollBar's arrows take the same steps; it reads where the pointer is.</summary>
+        /// <summary>
+        /// skinHScrollBar reads where the pointer is. Its arrows take the same steps; its thumb is
+        /// grabbed where it is drawn, its image's width, whatever LargeChange and Maximum are, and
+        /// keeps the point grabbed under the pointer while dragged.
+        /// </summary>
         [Fact]
-        public void HorizontalArrowClicksStepWithinZeroAndLargeChange()
+        public void HorizontalArrowClicksStepWithinZeroAndLargeChangeAndTheDrawnThumbDrags()
         {
             Ui.Run(() =>
             {
@@ -129,7 +157,7 @@ namespace AlmeRa.Tests
                 {
                     var skin = new skinData();
                     skin.HScrollBarSkinUp = skin.HScrollBarSkinDown = skin.HScrollBarSkinBottom = skin.HScrollBarSkinMiddle = new Bitmap(14, 14);
-                    var bar = new skinHScrollBar { Skin = skin, Width = 200, Maximum = 200, LargeChange = 100 };
+                    var bar = new skinHScrollBar { Skin = skin, Width = 200, Maximum = 10000, LargeChange = 100 };
                     host.Controls.Add(bar);
                     host.Show();
                     Action<int> clickAt = x =>
@@ -146,6 +174,15 @@ namespace AlmeRa.Tests
                     bar.Value = 3;
                     clickAt(5);
                     Assert.Equal(0, bar.Value);
+
+                    // The 158 px track puts the thumb's left edge at 14 + 79 = 93; it is held 11 px in.
+                    bar.Value = 50;
+                    Cursor.Position = bar.PointToScreen(new Point(104, 7));
+                    Reflect.Call(bar, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 104, 7, 0));
+                    Reflect.Call(bar, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 150, 7, 0));
+                    Reflect.Call(bar, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 150, 7, 0));
+                    // Left edge at 150 - 11 = 139, 125 px into the track: 125 / 158 of LargeChange.
+                    Assert.Equal(79, bar.Value);
                 }
             });
         }
