@@ -293,12 +293,13 @@ namespace AlmeRa
             if (IsCatchTaoBaoKeyWords)
             {
                 threadForTaoBao.Start(param);
-                // Only the TaoBao thread is joined, so DoWork returns and RunWorkerCompleted
-                // resets the button as soon as TaoBao finishes, or at once when TaoBao is
-                // unchecked. The BaiDu, SouGou and SoSo threads may still be running and adding
-                // rows after that.
                 threadForTaoBao.Join();
             }
+            // Every source started is joined, so DoWork returns and RunWorkerCompleted resets the
+            // button only once all of them have finished or stopped.
+            if (IsCatchBaiDuKeyWords) threadForBaiDu.Join();
+            if (IsCatchSouGouKeyWords) threadForSouGou.Join();
+            if (IsCatchSoSoKeyWords) threadForSoSo.Join();
 
         }
         /// <summary>
@@ -573,15 +574,15 @@ namespace AlmeRa
                 httpWebRequest.Timeout = int.MaxValue;
                 httpWebRequest.Headers.Set("Pragma", "no-cache");
 
-                HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
-                Stream responseStream = httpWebResponse.GetResponseStream();
+                // The using blocks close the reader, stream and response even when reading fails.
+                using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
+                using (Stream responseStream = httpWebResponse.GetResponseStream())
                 // No encoding is given, so StreamReader reads UTF-8, which matches code=utf-8 in
                 // the TaoBao request URL.
-                StreamReader streamReader = new StreamReader(responseStream);
-                sPage = streamReader.ReadToEnd();
-                streamReader.Close();
-                responseStream.Close();
-                httpWebResponse.Close();
+                using (StreamReader streamReader = new StreamReader(responseStream))
+                {
+                    sPage = streamReader.ReadToEnd();
+                }
 
             }
             catch (Exception ex)
@@ -628,7 +629,7 @@ namespace AlmeRa
         {
             string[] suggestWords = new string[0];
             //淘宝搜索页面
-            string baiduSearchUrl = "http://s.taobao.com/search?q=" + KeyWords;
+            string baiduSearchUrl = "http://s.taobao.com/search?q=" + HttpUtility.UrlEncode(KeyWords);
             try
             {
                 // The search page is decoded as gb2312, unlike the two suggestion responses.
@@ -677,10 +678,9 @@ namespace AlmeRa
             string CatchDepth = TableData.CatchDapth.ToString();
             DoWorkEventArgs cancell = (DoWorkEventArgs)TableData.IsCancell;
             BackgroundWorker tempWorker = (BackgroundWorker)TableData.BackgroundWorker;
-            // Here the keyword is appended as it stands, while the TaoBao requests pass it through
-            // HttpUtility.UrlEncode.
+            // As in the TaoBao requests, each keyword passes through HttpUtility.UrlEncode.
             string url = "http://suggestion.baidu.com/su?wd=";
-            string url_e = "&amp;p=3&amp;cb=window.bdsug.sug&amp;sid=1264&amp;t=1343719656765";
+            string url_e = "&p=3&cb=window.bdsug.sug&sid=1264&t=1343719656765";
             //提取百度一遍关键词
             if (CatchDepth == "1")
             {
@@ -690,7 +690,7 @@ namespace AlmeRa
                     return;
                 }
 
-                GetBaiDuKeys(url + KeyWords + url_e);
+                GetBaiDuKeys(url + HttpUtility.UrlEncode(KeyWords) + url_e);
                 return;
             }
             //提取百度两遍关键词
@@ -702,7 +702,7 @@ namespace AlmeRa
                     return;
                 }
 
-                string[] KeyWordsArray = GetBaiDuKeys(url + KeyWords + url_e);
+                string[] KeyWordsArray = GetBaiDuKeys(url + HttpUtility.UrlEncode(KeyWords) + url_e);
                 for (int i = 0; i < KeyWordsArray.Length; i++)
                 {
                     if (tempWorker.CancellationPending)
@@ -711,7 +711,7 @@ namespace AlmeRa
                         return;
                     }
 
-                    GetBaiDuKeys(url + KeyWordsArray[i] + url_e);
+                    GetBaiDuKeys(url + HttpUtility.UrlEncode(KeyWordsArray[i]) + url_e);
                 }
 
                 return;
@@ -725,7 +725,7 @@ namespace AlmeRa
                     return;
                 }
 
-                string[] KeyWordsArray1 = GetBaiDuKeys(url + KeyWords + url_e);
+                string[] KeyWordsArray1 = GetBaiDuKeys(url + HttpUtility.UrlEncode(KeyWords) + url_e);
                 ArrayList KeyWordsArrayList = new ArrayList();
                 for (int i = 0; i < KeyWordsArray1.Length; i++)
                 {
@@ -735,7 +735,7 @@ namespace AlmeRa
                         return;
                     }
 
-                    string[] temp = GetBaiDuKeys(url + KeyWordsArray1[i] + url_e);
+                    string[] temp = GetBaiDuKeys(url + HttpUtility.UrlEncode(KeyWordsArray1[i]) + url_e);
                     for (int j = 0; j < temp.Length; j++)
                     {
                         KeyWordsArrayList.Add(temp[j]);
@@ -748,7 +748,7 @@ namespace AlmeRa
                         cancell.Cancel = true;
                         return;
                     }
-                    GetBaiDuKeys(url + KeyWordsArrayList[i].ToString() + url_e);
+                    GetBaiDuKeys(url + HttpUtility.UrlEncode(KeyWordsArrayList[i].ToString()) + url_e);
                 }
                 return;
             }
@@ -762,7 +762,7 @@ namespace AlmeRa
                     return;
                 }
 
-                string[] KeyWordsArray1 = GetBaiDuKeys(url + KeyWords + url_e);
+                string[] KeyWordsArray1 = GetBaiDuKeys(url + HttpUtility.UrlEncode(KeyWords) + url_e);
                 ArrayList KeyWordsArrayList = new ArrayList();
                 for (int i = 0; i < KeyWordsArray1.Length; i++)
                 {
@@ -771,7 +771,7 @@ namespace AlmeRa
                         cancell.Cancel = true;
                         return;
                     }
-                    string[] temp = GetBaiDuKeys(url + KeyWordsArray1[i] + url_e);
+                    string[] temp = GetBaiDuKeys(url + HttpUtility.UrlEncode(KeyWordsArray1[i]) + url_e);
                     for (int j = 0; j < temp.Length; j++)
                     {
                         KeyWordsArrayList.Add(temp[j]);
@@ -786,7 +786,7 @@ namespace AlmeRa
                         return;
                     }
 
-                    string[] temp = GetBaiDuKeys(url + KeyWordsArrayList[i].ToString() + url_e);
+                    string[] temp = GetBaiDuKeys(url + HttpUtility.UrlEncode(KeyWordsArrayList[i].ToString()) + url_e);
                     for (int j = 0; j < temp.Length; j++)
                     {
                         KeyWordsArrayList2.Add(temp[j]);
@@ -801,7 +801,7 @@ namespace AlmeRa
                         return;
                     }
 
-                    GetBaiDuKeys(url + KeyWordsArrayList2[i].ToString() + url_e);
+                    GetBaiDuKeys(url + HttpUtility.UrlEncode(KeyWordsArrayList2[i].ToString()) + url_e);
                 }
                 return;
             }
@@ -815,7 +815,7 @@ namespace AlmeRa
                     return;
                 }
 
-                string[] KeyWordsArray1 = GetBaiDuKeys(url + KeyWords + url_e);
+                string[] KeyWordsArray1 = GetBaiDuKeys(url + HttpUtility.UrlEncode(KeyWords) + url_e);
                 ArrayList KeyWordsArrayList = new ArrayList();
                 for (int i = 0; i < KeyWordsArray1.Length; i++)
                 {
@@ -825,7 +825,7 @@ namespace AlmeRa
                         return;
                     }
 
-                    string[] temp = GetBaiDuKeys(url + KeyWordsArray1[i] + url_e);
+                    string[] temp = GetBaiDuKeys(url + HttpUtility.UrlEncode(KeyWordsArray1[i]) + url_e);
                     for (int j = 0; j < temp.Length; j++)
                     {
                         KeyWordsArrayList.Add(temp[j]);
@@ -840,7 +840,7 @@ namespace AlmeRa
                         return;
                     }
 
-                    string[] temp = GetBaiDuKeys(url + KeyWordsArrayList[i].ToString() + url_e);
+                    string[] temp = GetBaiDuKeys(url + HttpUtility.UrlEncode(KeyWordsArrayList[i].ToString()) + url_e);
                     for (int j = 0; j < temp.Length; j++)
                     {
                         KeyWordsArrayList2.Add(temp[j]);
@@ -854,7 +854,7 @@ namespace AlmeRa
                         cancell.Cancel = true;
                         return;
                     }
-                    string[] temp = GetBaiDuKeys(url + KeyWordsArrayList2[i].ToString() + url_e);
+                    string[] temp = GetBaiDuKeys(url + HttpUtility.UrlEncode(KeyWordsArrayList2[i].ToString()) + url_e);
                     for (int j = 0; j < temp.Length; j++)
                     {
                         KeyWordsArrayList3.Add(temp[j]);
@@ -868,7 +868,7 @@ namespace AlmeRa
                         return;
                     }
 
-                    GetBaiDuKeys(url + KeyWordsArrayList3[i].ToString() + url_e);
+                    GetBaiDuKeys(url + HttpUtility.UrlEncode(KeyWordsArrayList3[i].ToString()) + url_e);
                 }
                 return;
             }
@@ -890,15 +890,14 @@ namespace AlmeRa
                 httpWebRequest.Timeout = int.MaxValue;
                 httpWebRequest.Headers.Set("Pragma", "no-cache");
 
-                HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
-                Stream responseStream = httpWebResponse.GetResponseStream();
+                using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
+                using (Stream responseStream = httpWebResponse.GetResponseStream())
                 // Read with Encoding.Default, the system ANSI code page, whereas the TaoBao reader
                 // uses the StreamReader default of UTF-8.
-                StreamReader streamReader = new StreamReader(responseStream, Encoding.Default);
-                sPage = streamReader.ReadToEnd();
-                streamReader.Close();
-                responseStream.Close();
-                httpWebResponse.Close();
+                using (StreamReader streamReader = new StreamReader(responseStream, Encoding.Default))
+                {
+                    sPage = streamReader.ReadToEnd();
+                }
 
             }
             catch (Exception ex)

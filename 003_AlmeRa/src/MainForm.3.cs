@@ -54,7 +54,7 @@ namespace AlmeRa
                 if (BGW.CancellationPending)
                     DWEArgs.Cancel = true;
                 else
-                    GetSouGouKeys(url_l + KeyWords + url_r);
+                    GetSouGouKeys(url_l + HttpUtility.UrlEncode(KeyWords) + url_r);
             }
 
             else if (CatchDapth == "2")
@@ -63,7 +63,7 @@ namespace AlmeRa
                     DWEArgs.Cancel = true;
                 else
                 {
-                    string[] str2 = GetSouGouKeys(url_l + KeyWords + url_r);
+                    string[] str2 = GetSouGouKeys(url_l + HttpUtility.UrlEncode(KeyWords) + url_r);
                     for (int i = 0; i < str2.Length; i++)
                     {
                         if (BGW.CancellationPending)
@@ -71,7 +71,7 @@ namespace AlmeRa
                             DWEArgs.Cancel = true;
                             return;
                         }
-                        GetSouGouKeys(url_l + str2[i] + url_r);
+                        GetSouGouKeys(url_l + HttpUtility.UrlEncode(str2[i]) + url_r);
                     }
                 }
             }
@@ -82,7 +82,7 @@ namespace AlmeRa
                     DWEArgs.Cancel = true;
                 else
                 {
-                    string[] str2 = GetSouGouKeys(url_l + KeyWords + url_r);
+                    string[] str2 = GetSouGouKeys(url_l + HttpUtility.UrlEncode(KeyWords) + url_r);
                     ArrayList al = new ArrayList();
                     for (int i = 0; i < str2.Length; i++)
                     {
@@ -93,7 +93,7 @@ namespace AlmeRa
                         }
                         // This level's suggestions are collected in order, duplicates included, to
                         // seed the next level.
-                        string[] str3 = GetSouGouKeys(url_l + str2[i] + url_r);
+                        string[] str3 = GetSouGouKeys(url_l + HttpUtility.UrlEncode(str2[i]) + url_r);
                         for (int j = 0; j < str3.Length; j++)
                             al.Add(str3[j]);
                     }
@@ -104,7 +104,7 @@ namespace AlmeRa
                             DWEArgs.Cancel = true;
                             return;
                         }
-                        GetSouGouKeys(url_l + al[i].ToString() + url_r);
+                        GetSouGouKeys(url_l + HttpUtility.UrlEncode(al[i].ToString()) + url_r);
                     }
                 }
             }
@@ -115,7 +115,7 @@ namespace AlmeRa
                     DWEArgs.Cancel = true;
                 else
                 {
-                    string[] str2 = GetSouGouKeys(url_l + KeyWords + url_r);
+                    string[] str2 = GetSouGouKeys(url_l + HttpUtility.UrlEncode(KeyWords) + url_r);
                     ArrayList al = new ArrayList();
                     for (int i = 0; i < str2.Length; i++)
                     {
@@ -124,7 +124,7 @@ namespace AlmeRa
                             DWEArgs.Cancel = true;
                             return;
                         }
-                        string[] str3 = GetSouGouKeys(url_l + str2[i] + url_r);
+                        string[] str3 = GetSouGouKeys(url_l + HttpUtility.UrlEncode(str2[i]) + url_r);
                         for (int j = 0; j < str3.Length; j++)
                             al.Add(str3[j]);
                     }
@@ -136,7 +136,7 @@ namespace AlmeRa
                             DWEArgs.Cancel = true;
                             return;
                         }
-                        string[] str3 = GetSouGouKeys(url_l + al[i].ToString() + url_r);
+                        string[] str3 = GetSouGouKeys(url_l + HttpUtility.UrlEncode(al[i].ToString()) + url_r);
                         for (int j = 0; j < str3.Length; j++)
                             al2.Add(str3[j]);
                     }
@@ -147,7 +147,7 @@ namespace AlmeRa
                             DWEArgs.Cancel = true;
                             return;
                         }
-                        GetSouGouKeys(url_l + al2[i].ToString() + url_r);
+                        GetSouGouKeys(url_l + HttpUtility.UrlEncode(al2[i].ToString()) + url_r);
                     }
                 }
             }
@@ -158,7 +158,7 @@ namespace AlmeRa
                     DWEArgs.Cancel = true;
                 else
                 {
-                    string[] str2 = GetSouGouKeys(url_l + KeyWords + url_r);
+                    string[] str2 = GetSouGouKeys(url_l + HttpUtility.UrlEncode(KeyWords) + url_r);
                     ArrayList al = new ArrayList();
                     for (int i = 0; i < str2.Length; i++)
                     {
@@ -167,7 +167,7 @@ namespace AlmeRa
                             DWEArgs.Cancel = true;
                             return;
                         }
-                        string[] str3 = GetSouGouKeys(url_l + str2[i] + url_r);
+                        string[] str3 = GetSouGouKeys(url_l + HttpUtility.UrlEncode(str2[i]) + url_r);
                         for (int j = 0; j < str3.Length; j++)
                             al.Add(str3[j]);
                     }
@@ -179,7 +179,7 @@ namespace AlmeRa
                             DWEArgs.Cancel = true;
                             return;
                         }
-                        string[] str3 = GetSouGouKeys(url_l + al[i].ToString() + url_r);
+                        string[] str3 = GetSouGouKeys(url_l + HttpUtility.UrlEncode(al[i].ToString()) + url_r);
                         for (int j = 0; j < str3.Length; j++)
                             al2.Add(str3[j]);
                     }
@@ -191,7 +191,7 @@ namespace AlmeRa
                             DWEArgs.Cancel = true;
                             return;
                         }
-                        string[] str3 = GetSouGouKeys(url_l + al2[i].ToString() + url_r);
+                        string[] str3 = GetSouGouKeys(url_l + HttpUtility.UrlEncode(al2[i].ToString()) + url_r);
                         for (int j = 0; j < str3.Length; j++)
                             al3.Add(str3[j]);
                     }
@@ -202,7 +202,7 @@ namespace AlmeRa
                             DWEArgs.Cancel = true;
                             return;
                         }
-                        GetSouGouKeys(url_l + al3[i].ToString() + url_r);
+                        GetSouGouKeys(url_l + HttpUtility.UrlEncode(al3[i].ToString()) + url_r);
                     }
                 }
             }
@@ -285,7 +285,7 @@ namespace AlmeRa
                 if (BGW.CancellationPending)
                     DWEArgs.Cancel = true;
                 else
-                    GetSoSoKeys(url_l + KeyWords);
+                    GetSoSoKeys(url_l + HttpUtility.UrlEncode(KeyWords));
             }
 
             else if (CatchDapth == "2")
@@ -294,7 +294,7 @@ namespace AlmeRa
                     DWEArgs.Cancel = true;
                 else
                 {
-                    string[] str2 = GetSoSoKeys(url_l + KeyWords);
+                    string[] str2 = GetSoSoKeys(url_l + HttpUtility.UrlEncode(KeyWords));
                     for (int i = 0; i < str2.Length; i++)
                     {
                         if (BGW.CancellationPending)
@@ -302,7 +302,7 @@ namespace AlmeRa
                             DWEArgs.Cancel = true;
                             return;
                         }
-                        GetSoSoKeys(url_l + str2[i]);
+                        GetSoSoKeys(url_l + HttpUtility.UrlEncode(str2[i]));
                     }
                 }
             }
@@ -313,7 +313,7 @@ namespace AlmeRa
                     DWEArgs.Cancel = true;
                 else
                 {
-                    string[] str2 = GetSoSoKeys(url_l + KeyWords);
+                    string[] str2 = GetSoSoKeys(url_l + HttpUtility.UrlEncode(KeyWords));
                     ArrayList al = new ArrayList();
                     for (int i = 0; i < str2.Length; i++)
                     {
@@ -322,7 +322,7 @@ namespace AlmeRa
                             DWEArgs.Cancel = true;
                             return;
                         }
-                        string[] str3 = GetSoSoKeys(url_l + str2[i]);
+                        string[] str3 = GetSoSoKeys(url_l + HttpUtility.UrlEncode(str2[i]));
                         for (int j = 0; j < str3.Length; j++)
                             al.Add(str3[j]);
                     }
@@ -333,7 +333,7 @@ namespace AlmeRa
                             DWEArgs.Cancel = true;
                             return;
                         }
-                        GetSoSoKeys(url_l + al[i].ToString());
+                        GetSoSoKeys(url_l + HttpUtility.UrlEncode(al[i].ToString()));
                     }
                 }
             }
@@ -344,7 +344,7 @@ namespace AlmeRa
                     DWEArgs.Cancel = true;
                 else
                 {
-                    string[] str2 = GetSoSoKeys(url_l + KeyWords);
+                    string[] str2 = GetSoSoKeys(url_l + HttpUtility.UrlEncode(KeyWords));
                     ArrayList al = new ArrayList();
                     for (int i = 0; i < str2.Length; i++)
                     {
@@ -353,7 +353,7 @@ namespace AlmeRa
                             DWEArgs.Cancel = true;
                             return;
                         }
-                        string[] str3 = GetSoSoKeys(url_l + str2[i]);
+                        string[] str3 = GetSoSoKeys(url_l + HttpUtility.UrlEncode(str2[i]));
                         for (int j = 0; j < str3.Length; j++)
                             al.Add(str3[j]);
                     }
@@ -365,7 +365,7 @@ namespace AlmeRa
                             DWEArgs.Cancel = true;
                             return;
                         }
-                        string[] str3 = GetSoSoKeys(url_l + al[i].ToString());
+                        string[] str3 = GetSoSoKeys(url_l + HttpUtility.UrlEncode(al[i].ToString()));
                         for (int j = 0; j < str3.Length; j++)
                             al2.Add(str3[j]);
                     }
@@ -376,7 +376,7 @@ namespace AlmeRa
                             DWEArgs.Cancel = true;
                             return;
                         }
-                        GetSoSoKeys(url_l + al2[i].ToString());
+                        GetSoSoKeys(url_l + HttpUtility.UrlEncode(al2[i].ToString()));
                     }
                 }
             }
@@ -387,7 +387,7 @@ namespace AlmeRa
                     DWEArgs.Cancel = true;
                 else
                 {
-                    string[] str2 = GetSoSoKeys(url_l + KeyWords);
+                    string[] str2 = GetSoSoKeys(url_l + HttpUtility.UrlEncode(KeyWords));
                     ArrayList al = new ArrayList();
                     for (int i = 0; i < str2.Length; i++)
                     {
@@ -396,7 +396,7 @@ namespace AlmeRa
                             DWEArgs.Cancel = true;
                             return;
                         }
-                        string[] str3 = GetSoSoKeys(url_l + str2[i]);
+                        string[] str3 = GetSoSoKeys(url_l + HttpUtility.UrlEncode(str2[i]));
                         for (int j = 0; j < str3.Length; j++)
                             al.Add(str3[j]);
                     }
@@ -408,7 +408,7 @@ namespace AlmeRa
                             DWEArgs.Cancel = true;
                             return;
                         }
-                        string[] str3 = GetSoSoKeys(url_l + al[i].ToString());
+                        string[] str3 = GetSoSoKeys(url_l + HttpUtility.UrlEncode(al[i].ToString()));
                         for (int j = 0; j < str3.Length; j++)
                             al2.Add(str3[j]);
                     }
@@ -420,7 +420,7 @@ namespace AlmeRa
                             DWEArgs.Cancel = true;
                             return;
                         }
-                        string[] str3 = GetSoSoKeys(url_l + al2[i].ToString());
+                        string[] str3 = GetSoSoKeys(url_l + HttpUtility.UrlEncode(al2[i].ToString()));
                         for (int j = 0; j < str3.Length; j++)
                             al3.Add(str3[j]);
                     }
@@ -431,7 +431,7 @@ namespace AlmeRa
                             DWEArgs.Cancel = true;
                             return;
                         }
-                        GetSoSoKeys(url_l + al3[i].ToString());
+                        GetSoSoKeys(url_l + HttpUtility.UrlEncode(al3[i].ToString()));
                     }
                 }
             }
@@ -666,8 +666,8 @@ namespace AlmeRa
 		{
 			DataGridView dgv= (DataGridView)sender;
 			// RowIndex is -1 on a header click. A grid holding just one row is treated as having
-			// nothing to open.
-			if(dgv.Rows.Count==1||e.RowIndex<0)return;
+			// nothing to open, and the empty new-row line at the bottom holds no link.
+			if(dgv.Rows.Count==1||e.RowIndex<0||dgv.Rows[e.RowIndex].IsNewRow)return;
 			// Column 1 is taken as the link; ImportIntoDataTable builds its tables as KeyWords,
 			// then Link.
 			string url=dgv.Rows[e.RowIndex].Cells[1].Value.ToString();
@@ -717,7 +717,7 @@ namespace AlmeRa
 		{
 			txtKeyWords_Optimize.Text="";
 			int num_import=dtTotalKeyWords.Rows.Count;
-			if(num_import>1){
+			if(num_import>0){
 				for (int i = 0; i < dtTotalKeyWords.Rows.Count; i++)
 				{
 					txtKeyWords_Optimize.Text=txtKeyWords_Optimize.Text+dtTotalKeyWords.Rows[i]["关键词"].ToString().Trim()+"\r\n";

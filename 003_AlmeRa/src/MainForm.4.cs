@@ -107,6 +107,11 @@ namespace AlmeRa
         {
             listTotal.Clear();
             dgv_KeyWords_Combin.Rows.Clear();
+            // setArraylist only appends, so the roots of an earlier run, ended early or not, go first.
+            list1.Clear();
+            list2.Clear();
+            list3.Clear();
+            list4.Clear();
             setArraylist();
 
             int r1 = list1.Count;
@@ -387,7 +392,7 @@ namespace AlmeRa
 
             // Every accepted value starts with a digit from 0 to 4. A target of 5, which would
             // make the divisor in GetDsr zero, is turned away here.
-            System.Text.RegularExpressions.Regex rDsr = new System.Text.RegularExpressions.Regex(@"^([1-4]|([0-4].[0-9]*))$");
+            System.Text.RegularExpressions.Regex rDsr = new System.Text.RegularExpressions.Regex(@"^([1-4]|([0-4]\.[0-9]*))$");
             if (describe != "")
             {
                 if (!rDsr.IsMatch(describe))
@@ -421,20 +426,21 @@ namespace AlmeRa
             this.BackgroundWorker_DSR.WorkerSupportsCancellation = true;
             this.BackgroundWorker_DSR.DoWork += new DoWorkEventHandler(BackgroundWorker_DSR_DoWork);
             this.BackgroundWorker_DSR.RunWorkerCompleted += new RunWorkerCompletedEventHandler(BackgroundWorker_DSR_RunWorkerCompleted);
-            this.BackgroundWorker_DSR.RunWorkerAsync(this);
+            this.BackgroundWorker_DSR.RunWorkerAsync(new string[] { account, describe, attribute, speed });
         }
 
         private void BackgroundWorker_DSR_DoWork(object sender, DoWorkEventArgs e)
         {
-
-            string account = txtAccount_DSR.Text.Trim();
-            string describe = txtDescribe_DSR.Text.Trim();
-            string attribute = txtAttribute_DSR.Text.Trim();
-            string speed = txtSpeed_DSR.Text.Trim();
+            // The four boxes, read by the click handler on the form's thread.
+            string[] input = (string[])e.Argument;
+            string account = input[0];
+            string describe = input[1];
+            string attribute = input[2];
+            string speed = input[3];
             string sId = GetStringIdByNick(account);
             string rateUrl = "http://rate.taobao.com/user-rate-" + sId + ".htm";
-            // Any download or parse failure, including a missing node, ends in the empty catch.
-            // The result box keeps its old text, and the caption is still reset by
+            // A failed download or a parse failure, including a missing node, puts its message in
+            // the result box in place of the old result; the caption is still reset by
             // RunWorkerCompleted.
             try
             {
@@ -443,8 +449,8 @@ namespace AlmeRa
                 {
                     if (HtmlHelper.GetAppearNum("该用户已被查封！", htmlCon) > 0)
                     {
-                        lblPromote.Text = "该帐号已被查封.";
-                        lblPromote.ForeColor = Color.Red;
+                        base.Invoke(new Labeldelegate(SetLabelValue), new object[] { lblPromote, "该帐号已被查封." });
+                        base.Invoke(new LabelChangeFontColordelete(ChangeLabelColor), new object[] { lblPromote });
                         return;
                     }
 
@@ -509,10 +515,14 @@ namespace AlmeRa
                     // worker thread.
                     base.Invoke(dlfun, new object[2] { txtCalculateResult, promoteValue.ToString() });
                 }
+                else
+                {
+                    base.Invoke(new Textdelegate(ChangeText), new object[2] { txtCalculateResult, "未获取到该帐号的DSR信息." });
+                }
             }
             catch
             {
-
+                base.Invoke(new Textdelegate(ChangeText), new object[2] { txtCalculateResult, "未获取到该帐号的DSR信息." });
             }
         }
 

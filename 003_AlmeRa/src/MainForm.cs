@@ -101,12 +101,9 @@ namespace AlmeRa
             tip.SetToolTip(btnImportKeyWords, "导入外部的关键词，文档格式需为.txt，一行一个关键词，否则不能处理");
             tip.SetToolTip(btnExportWords, "导出结果为.txt文本，一行一个关键词，请选择好保存地址，以免找不到");
             tip.SetToolTip(btnExportCombinResult, "导出结果为.txt文本，一行一个关键词，请选择好保存地址，以免找不到");
-            // Join makes Load wait until all five Navigate calls have returned before the form
-            // finishes loading.
-            System.Threading.Thread DefaultNavigateThread = new System.Threading.Thread(DefaultNavigate);
-            DefaultNavigateThread.IsBackground = true;
-            DefaultNavigateThread.Start();
-            DefaultNavigateThread.Join();
+            // The browsers are navigated on the thread that owns them; Navigate returns at once
+            // and the pages load while the form goes on.
+            DefaultNavigate();
         }
 
         #region 设置标签的值
@@ -447,66 +444,76 @@ namespace AlmeRa
                 func15.Start();
 
                 // The Join calls block until every worker has finished, so each returnnum is
-                // complete before it is summed below.
-                func1.Join();
-                func2.Join();
-                func3.Join();
-                func4.Join();
-                func5.Join();
-                func6.Join();
-                func7.Join();
-                func8.Join();
-                func9.Join();
-                func10.Join();
-                func11.Join();
-                func12.Join();
-                func13.Join();
-                func14.Join();
-                func15.Join();
-
-                int num = 0;
-                int num1 = 0;
-                int num2 = 0;
-                string forxingPingjia = "";
-                string zhongPingjia = "";
-                string hairPingjia = "";
-
-                num = evaluationObj1.returnnum+evaluationObj2.returnnum+evaluationObj3.returnnum+evaluationObj4.returnnum+evaluationObj5.returnnum;
-                num1 = evaluationObj6.returnnum + evaluationObj7.returnnum + evaluationObj8.returnnum + evaluationObj9.returnnum + evaluationObj10.returnnum;
-                num2 = evaluationObj11.returnnum + evaluationObj12.returnnum + evaluationObj13.returnnum + evaluationObj14.returnnum + evaluationObj15.returnnum;
-
-                // Only a sum of exactly 1000 is shown as "1000+". Any other sum, including one
-                // above 1000, is shown as the plain number.
-                if (num == 1000)
+                // complete before it is summed below. They run on a thread of their own, so the
+                // window stays responsive meanwhile, and the results are shown through Invoke.
+                Thread evaluationThread = new Thread(delegate()
                 {
-                    forxingPingjia = "1000+";
-                }
-                else
-                {
-                    forxingPingjia = num.ToString();
-                }
+                    func1.Join();
+                    func2.Join();
+                    func3.Join();
+                    func4.Join();
+                    func5.Join();
+                    func6.Join();
+                    func7.Join();
+                    func8.Join();
+                    func9.Join();
+                    func10.Join();
+                    func11.Join();
+                    func12.Join();
+                    func13.Join();
+                    func14.Join();
+                    func15.Join();
 
-                if (num1 == 1000)
-                {
-                    zhongPingjia = "1000+";
-                }
-                else
-                {
-                    zhongPingjia = num1.ToString();
-                }
+                    int num = 0;
+                    int num1 = 0;
+                    int num2 = 0;
+                    string forxingPingjia = "";
+                    string zhongPingjia = "";
+                    string hairPingjia = "";
 
-                if (num2 == 1000)
-                {
-                    hairPingjia = "1000+";
-                }
-                else
-                {
-                    hairPingjia = num2.ToString();
-                }
-                this.lblEvaluate.Text = "好评数：" + forxingPingjia + "  中评数：" + zhongPingjia + "  差评数：" + hairPingjia;
-                this.lblEvaluate.ForeColor = System.Drawing.Color.Red;
+                    num = evaluationObj1.returnnum+evaluationObj2.returnnum+evaluationObj3.returnnum+evaluationObj4.returnnum+evaluationObj5.returnnum;
+                    num1 = evaluationObj6.returnnum + evaluationObj7.returnnum + evaluationObj8.returnnum + evaluationObj9.returnnum + evaluationObj10.returnnum;
+                    num2 = evaluationObj11.returnnum + evaluationObj12.returnnum + evaluationObj13.returnnum + evaluationObj14.returnnum + evaluationObj15.returnnum;
 
-                btn_Search_AccountInfo.Text = "开始查询";
+                    // Only a sum of exactly 1000 is shown as "1000+". Any other sum, including one
+                    // above 1000, is shown as the plain number.
+                    if (num == 1000)
+                    {
+                        forxingPingjia = "1000+";
+                    }
+                    else
+                    {
+                        forxingPingjia = num.ToString();
+                    }
+
+                    if (num1 == 1000)
+                    {
+                        zhongPingjia = "1000+";
+                    }
+                    else
+                    {
+                        zhongPingjia = num1.ToString();
+                    }
+
+                    if (num2 == 1000)
+                    {
+                        hairPingjia = "1000+";
+                    }
+                    else
+                    {
+                        hairPingjia = num2.ToString();
+                    }
+                    // A window closed while the counts were fetched has nothing left to show them in.
+                    if (this.IsDisposed) return;
+                    Labeldelegate d = new Labeldelegate(SetLabelValue);
+                    base.Invoke(d, new object[] { lblEvaluate, "好评数：" + forxingPingjia + "  中评数：" + zhongPingjia + "  差评数：" + hairPingjia });
+                    LabelChangeFontColordelete l = new LabelChangeFontColordelete(ChangeLabelColor);
+                    base.Invoke(l, new object[] { lblEvaluate });
+
+                    base.Invoke(new DelegateChangebtnText(this.ChangebtnText));
+                });
+                evaluationThread.IsBackground = true;
+                evaluationThread.Start();
             }
         }
         #endregion
@@ -515,7 +522,8 @@ namespace AlmeRa
         {
             // An empty id means the nick could not be resolved. That branch reports the failure
             // and fetches nothing.
-            string accountId = GetStringIdByNick(txtAccount_AccountInfo.Text.Trim()); ;
+            // This runs in the background worker, so the account box is read on its own thread.
+            string accountId = GetStringIdByNick((string)base.Invoke(new Func<string>(() => txtAccount_AccountInfo.Text.Trim())));
 
             if (accountId == "")
             {

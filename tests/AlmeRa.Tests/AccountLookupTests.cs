@@ -53,6 +53,30 @@ namespace AlmeRa.Tests
             });
         }
 
+        /// <summary>
+        /// The fifteen rating fetches are waited for off the form's thread: the completed handler
+        /// returns at once, and the counts come through the message loop.
+        /// </summary>
+        [Fact]
+        public void TheWindowStaysResponsiveWhileTheRatingsAreCounted()
+        {
+            Ui.Run(() =>
+            {
+                using (new Dialogs())
+                {
+                    var form = Ui.MainForm;
+                    Lookup(form, "买家小张");
+                    Reflect.Call(form, "LableTextClean");
+                    var button = Reflect.Get<Button>(form, "btn_Search_AccountInfo");
+                    button.Text = "查询中...";
+                    Reflect.Call(form, "BackgroundWorker_Account_RunWorkerCompleted", null, null);
+                    Assert.Equal("-", Text(form, "lblEvaluate"));
+                    Ui.Until(() => button.Text == "开始查询");
+                    Assert.Equal("好评数：130  中评数：4  差评数：1", Text(form, "lblEvaluate"));
+                }
+            });
+        }
+
         [Theory]
         [InlineData("", "请输入要查询的淘宝账号")]
         [InlineData("nobody_here", "未查询到该帐号信息，请确认淘宝帐号输入正确！")]

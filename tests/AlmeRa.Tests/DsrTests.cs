@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 
@@ -54,6 +55,25 @@ namespace AlmeRa.Tests
                     Calculate(form, "卖家小李", "", "5", "");
                     Assert.Equal("DSR预期值在0-5之间.", Reflect.Get<Label>(form, "lblPromote_Attribute").Text);
                     Assert.Equal("计算", Reflect.Get<Button>(form, "btnCalculateDSR").Text);
+
+                    // The worker shows a blocked account's message, in red, through the form's
+                    // thread: with the cross-thread check on, as under a debugger, a shown label
+                    // changed from the worker throws.
+                    Reflect.Call(form, "skinImageButton_DSR_MouseClick", null, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                    Ui.Pump(100);
+                    var promote = Reflect.Get<Label>(form, "lblPromote");
+                    promote.ForeColor = Color.Black;
+                    Control.CheckForIllegalCrossThreadCalls = true;
+                    try
+                    {
+                        Calculate(form, "blocked_user", "4.8", "", "");
+                    }
+                    finally
+                    {
+                        Control.CheckForIllegalCrossThreadCalls = false;
+                    }
+                    Assert.Equal("该帐号已被查封.", promote.Text);
+                    Assert.Equal(Color.Red, promote.ForeColor);
                 }
             });
         }

@@ -73,6 +73,7 @@ namespace AlmeRa.Tests
                     var form = Ui.MainForm;
                     var page = Reflect.Get<TabPage>(form, "tabPage_KeyWordsCombin");
                     var grid = Reflect.Get<DataGridView>(form, "dgv_KeyWords_Combin");
+                    Func<string[]> phrasesShown = () => grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => (string)r.Cells[0].Value).ToArray();
                     Reflect.Call(form, "btnClean_Combin_Click", null, EventArgs.Empty);
 
                     Reflect.Call(form, "btnStartCombin_Click", null, EventArgs.Empty);
@@ -86,7 +87,7 @@ namespace AlmeRa.Tests
                     page.Controls["txtA_3"].Text = "夏季";
                     page.Controls["txtB_1"].Text = "长款";
                     Reflect.Call(form, "btnStartCombin_Click", null, EventArgs.Empty);
-                    var phrases = grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => (string)r.Cells[0].Value).ToArray();
+                    var phrases = phrasesShown();
                     Assert.Equal(new[]
                     {
                         "连衣裙 夏季", "连衣裙 新款", "裙子 夏季", "裙子 新款",
@@ -101,6 +102,14 @@ namespace AlmeRa.Tests
                     Reflect.Call(form, "btnClean_Combin_Click", null, EventArgs.Empty);
                     Assert.Equal("", page.Controls["txtMain_1"].Text);
                     Assert.Equal(0, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+
+                    // A run that ends at its message leaves none of its roots to the next one.
+                    page.Controls["txtA_1"].Text = "夏季";
+                    Reflect.Call(form, "btnStartCombin_Click", null, EventArgs.Empty);
+                    page.Controls["txtA_1"].Text = "新款";
+                    page.Controls["txtMain_1"].Text = "裙子";
+                    Reflect.Call(form, "btnStartCombin_Click", null, EventArgs.Empty);
+                    Assert.Equal(new[] { "裙子 新款" }, phrasesShown());
                 }
             });
         }

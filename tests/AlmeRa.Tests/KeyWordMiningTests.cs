@@ -87,31 +87,35 @@ namespace AlmeRa.Tests
         }
 
         /// <summary>
-        /// Only the Taobao source, the one DoWork joins: under Mono, BackgroundWorker clears
-        /// CancellationPending once DoWork returns, so sources still running after that go on.
+        /// One source a run: Taobao, or Baidu, which DoWork starts without Taobao. The run lasts as
+        /// long as its source, so Stop reaches it.
         /// </summary>
-        [Fact]
-        public void StopEndsARunThatWouldTakeThousandsOfRequests()
+        [Theory]
+        [InlineData("checkBoxTaoBao", "dgvTaoBao")]
+        [InlineData("checkBoxBaiDu", "dgvBaiDu")]
+        public void StopEndsARunThatWouldTakeThousandsOfRequests(string source, string grid)
         {
             Ui.Run(() =>
             {
                 using (new Dialogs())
                 {
                     var form = FormWithAllSources();
-                    foreach (var box in new[] { "checkBoxBaiDu", "checkBoxSouGou", "checkBoxSoSo" })
+                    foreach (var box in new[] { "checkBoxTaoBao", "checkBoxBaiDu", "checkBoxSouGou", "checkBoxSoSo" })
                     {
-                        Reflect.Get<CheckBox>(form, box).Checked = false;
+                        Reflect.Get<CheckBox>(form, box).Checked = box == source;
                     }
                     Mine(form, "连衣裙", 5);
-                    Ui.Until(() => Rows(form, "dgvTaoBao") > 20);
+                    Ui.Until(() => Rows(form, grid) > 20);
+                    var button = Reflect.Get<Button>(form, "btnBeginCatchKeyWords");
+                    Assert.Equal("正在提取...", button.Text);
                     Reflect.Call(form, "btnStopCatchKeyWords_Click", null, EventArgs.Empty);
-                    Assert.Equal("开始提取关键词", Reflect.Get<Button>(form, "btnBeginCatchKeyWords").Text);
+                    Assert.Equal("开始提取关键词", button.Text);
 
                     // The source finishes at most the request it had sent, then adds nothing more.
                     Ui.Pump(1000);
-                    int afterStop = Rows(form, "dgvTaoBao");
+                    int afterStop = Rows(form, grid);
                     Ui.Pump(1000);
-                    Assert.Equal(afterStop, Rows(form, "dgvTaoBao"));
+                    Assert.Equal(afterStop, Rows(form, grid));
                     Assert.True(afterStop < 1000);
                 }
             });
@@ -134,6 +138,10 @@ namespace AlmeRa.Tests
                     Reflect.Call(form, "dgvSouGou_CellMouseDoubleClick", grid, click);
                     string expected = "http://www.sogou.com/web?query=" + grid.Rows[1].Cells[0].Value;
                     Ui.Until(() => File.Exists(log) && File.ReadAllLines(log).Contains(expected), 10000);
+
+                    // The empty new-row line at the bottom opens nothing.
+                    var newRow = new DataGridViewCellMouseEventArgs(0, grid.Rows.Count - 1, 5, 5, new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
+                    Reflect.Call(form, "dgvSouGou_CellMouseDoubleClick", grid, newRow);
                 }
             });
         }
