@@ -6,9 +6,9 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 bash scripts/install.sh
 dotnet build AlmeRa.sln -nologo -v q
-dotnet build 001_IndexDll/example/IndexDllExample.csproj -nologo -v q
-schema=001_IndexDll/adksvodOnle.sql
-SQL_SCHEMAS="adksvodOnle=<(cat $schema 001_IndexDll/example/sample.sql) Vod3update=$schema Child=$schema NewJob=$schema"
+dotnet build IndexDll/example/IndexDllExample.csproj -nologo -v q
+schema=IndexDll/adksvodOnle.sql
+SQL_SCHEMAS="adksvodOnle=<(cat $schema IndexDll/example/sample.sql) Vod3update=$schema Child=$schema NewJob=$schema"
 source scripts/standins.sh
 trap stop_standins EXIT
 files="$WEB_FILES_DIR"
@@ -16,9 +16,9 @@ mkdir -p "$STANDIN_DIR/package"
 echo '<html><body>updated site</body></html>' > "$STANDIN_DIR/package/index.htm"
 bsdtar -czf "$files/package.tar.gz" -C "$STANDIN_DIR/package" .
 for type in WholeDb ChildWholeDb NewJob; do
-  iconv -f utf-8 -t gb2312 001_IndexDll/example/update.sql > "$files/$type.sql"
+  iconv -f utf-8 -t gb2312 IndexDll/example/update.sql > "$files/$type.sql"
 done
-example="$PWD/001_IndexDll/example/bin/Debug/net48/IndexDllExample.exe"
+example="$PWD/IndexDll/example/bin/Debug/net48/IndexDllExample.exe"
 cd "$STANDIN_DIR"
 http_proxy="$STANDIN_PROXY" MONO_IOMAP=all mono "$example" "$STANDIN_DIR/work" "$OLDPWD/stubs/WinRAR/WinRAR.exe" http://update.toolsite.example/files/
 echo "index folders: $(ls "$STANDIN_DIR/work/target")"

@@ -4,7 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 bash scripts/install.sh
-dotnet build 002_skinLibrary/example/SkinExample.csproj -nologo -v q
+dotnet build skinLibrary/example/SkinExample.csproj -nologo -v q
 # The display processes started here, ended with the example.
 display_pids=""
 trap 'kill $display_pids 2>/dev/null || true' EXIT
@@ -16,4 +16,4 @@ if [ -z "${DISPLAY:-}" ]; then
   openbox >/dev/null 2>&1 &
   display_pids="$display_pids $!"
 fi
-mono 002_skinLibrary/example/bin/Debug/net48/SkinExample.exe
+mono skinLibrary/example/bin/Debug/net48/SkinExample.exe

@@ -13,7 +13,7 @@ export SQL_STANDIN_DIR="$STANDIN_DIR/sql"
 SQL_PORT=${SQL_PORT:-14330}
 # SQL_SCHEMAS may name more DATABASE=SCHEMA.sql pairs.
 eval "mono stubs/SqlServer/bin/Debug/net48/SqlServer.exe \"\$SQL_PORT\" \"\$SQL_STANDIN_DIR\" \
-  AlmeRa=003_AlmeRa/FeedBackInfo.sql ${SQL_SCHEMAS:-} > \"\$STANDIN_DIR/sqlserver.log\" 2>&1 &"
+  AlmeRa=AlmeRa/FeedBackInfo.sql ${SQL_SCHEMAS:-} > \"\$STANDIN_DIR/sqlserver.log\" 2>&1 &"
 SQL_PID=$!
 export IEXPLORE_LOG="$STANDIN_DIR/iexplore.log" UPDATE_LOG="$STANDIN_DIR/update.log"
 export PATH="$PWD/stubs/IExplore:$PATH"

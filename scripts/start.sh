@@ -18,8 +18,8 @@ if [ -z "${DISPLAY:-}" ]; then
   trayer --edge bottom --align right --widthtype request --height 24 --SetDockType false >/dev/null 2>&1 &
   display_pids="$display_pids $!"
 fi
-cp stubs/Update/Update.exe 003_AlmeRa/bin/Debug/net48/
+cp stubs/Update/Update.exe AlmeRa/bin/Debug/net48/
 source scripts/standins.sh
 trap 'stop_standins; kill $display_pids 2>/dev/null || true' EXIT
-cd 003_AlmeRa/bin/Debug/net48
+cd AlmeRa/bin/Debug/net48
 http_proxy="$STANDIN_PROXY" MONO_IOMAP=all mono AlmeRa.exe

@@ -10,7 +10,7 @@ dotnet build AlmeRa.sln -nologo -v q || exit 1
 tests=tests/AlmeRa.Tests/bin/Debug/net48
 cp "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/* "$tests/"
 # IndexDll's child and news databases live in the SQL Server stand-in.
-SQL_SCHEMAS="Child=001_IndexDll/adksvodOnle.sql NewJob=001_IndexDll/adksvodOnle.sql"
+SQL_SCHEMAS="Child=IndexDll/adksvodOnle.sql NewJob=IndexDll/adksvodOnle.sql"
 source scripts/standins.sh
 trap stop_standins EXIT
 log=$(mktemp)

@@ -27,8 +27,8 @@ namespace IndexDll.Tests
         {
             Directory.CreateDirectory(Path.Combine(work, "sql"));
             Environment.CurrentDirectory = work;
-            string schema = File.ReadAllText(Path.Combine(Root, "001_IndexDll/adksvodOnle.sql"));
-            Sql("adksvodOnle", schema + File.ReadAllText(Path.Combine(Root, "001_IndexDll/example/sample.sql")));
+            string schema = File.ReadAllText(Path.Combine(Root, "IndexDll/adksvodOnle.sql"));
+            Sql("adksvodOnle", schema + File.ReadAllText(Path.Combine(Root, "IndexDll/example/sample.sql")));
             Sql("Vod3update", schema);
         }
 
