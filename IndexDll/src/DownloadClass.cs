@@ -167,10 +167,7 @@ namespace IndexDll
         public void DecompressRAR(string rarFileToDecompress, string directoryToSave, string winRarPath, bool deleteRarFile)
         {
 
-            string winrarExeFile = winRarPath;//Rar文件
-
-
-            FileInfo fi = new FileInfo(winrarExeFile);
+            FileInfo fi = new FileInfo(winRarPath);
             if (fi.Exists)
             {
 
@@ -179,7 +176,7 @@ namespace IndexDll
                 try
                 {
                     Process process = new Process();
-                    process.StartInfo.FileName = winrarExeFile;
+                    process.StartInfo.FileName = winRarPath;
                     process.StartInfo.Arguments = " x -o+ " + tempRarFileToDecompress + " " + tempDirectoryToSave;
                     process.Start();
                     while (!process.HasExited)

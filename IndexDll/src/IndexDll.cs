@@ -22,7 +22,6 @@ namespace IndexDll
         public void createIndex(string savePath, string TargetPath, string LogPath)
         {
             string saveFilePath;
-            string savepath = savePath;
             bool isCreateWholeDb = true;
             DateTime Stime = DateTime.Now;
             Common.CreateIndex temp;
@@ -38,7 +37,7 @@ namespace IndexDll
                     {
                         if (isCreateWholeDb)
                         {
-                            saveFilePath = savepath + "WholeDbIndex\\";
+                            saveFilePath = savePath + "WholeDbIndex\\";
                             temp = new Common.CreateIndex(saveFilePath);
                             temp.create();
                             GC.Collect();
@@ -47,7 +46,7 @@ namespace IndexDll
                     }
                     else
                     {
-                        saveFilePath = savepath + dr["SuperUserID"].ToString() + "\\";
+                        saveFilePath = savePath + dr["SuperUserID"].ToString() + "\\";
                         temp = new Common.CreateIndex(saveFilePath);
                         temp.create(dr["SuperUserID"].ToString());
                         GC.Collect();
@@ -85,8 +84,8 @@ namespace IndexDll
             {
                 Directory.CreateDirectory(directoryTarget);
             }
-            DirectoryInfo tirectoryInfo = new DirectoryInfo(directoryTarget);
-            FileInfo[] files = tirectoryInfo.GetFiles();
+            DirectoryInfo targetDirectoryInfo = new DirectoryInfo(directoryTarget);
+            FileInfo[] files = targetDirectoryInfo.GetFiles();
             foreach (FileInfo file in files)//删除目标目录中的所有文件
             {
                 if ((file.Attributes & FileAttributes.ReadOnly) == FileAttributes.ReadOnly)
@@ -98,8 +97,8 @@ namespace IndexDll
 
             DirectoryInfo directoryInfo = new DirectoryInfo(directorySource);
             //获取目录下（不包含子目录,判断目录下是否有文件）的文件并拷贝到目标目录
-            FileInfo[] yyy = directoryInfo.GetFiles();
-            foreach (var item in yyy)
+            FileInfo[] sourceFiles = directoryInfo.GetFiles();
+            foreach (var item in sourceFiles)
             {
                 try
                 {
