@@ -1,3 +1,5 @@
+using System.ComponentModel;
+
 namespace AlmeRa
 {
     /// <summary>
@@ -8,8 +10,8 @@ namespace AlmeRa
     public class CatchKeyWordsParam
     {
         public string KeyWords { get; set; }
-        public string CatchDapth { get; set; }
-        public object IsCancell { get; set; }
-        public object BackgroundWorker { get; set; }
+        public string CatchDepth { get; set; }
+        public DoWorkEventArgs DoWorkEventArgs { get; set; }
+        public BackgroundWorker BackgroundWorker { get; set; }
     }
 }

@@ -172,9 +172,9 @@ namespace AlmeRa
 
 
 
-                ArrayList list1_2 = new ArrayList();
-                ArrayList list1_3 = new ArrayList();
-                ArrayList list1_4 = new ArrayList();
+                ArrayList list2_3 = new ArrayList();
+                ArrayList list2_4 = new ArrayList();
+                ArrayList list3_4 = new ArrayList();
 
                 if (r2 != 0 && r3 != 0)
                 {
@@ -182,17 +182,17 @@ namespace AlmeRa
                     {
                         for (int k = 0; k < r3; k++)
                         {
-                            list1_2.Add(list2[j] + " " + list3[k]);
+                            list2_3.Add(list2[j] + " " + list3[k]);
 
                         }
                     }
-                    int r2_3 = list1_2.Count;
+                    int r2_3 = list2_3.Count;
 
                     for (int i = 0; i < r1; i++)
                     {
                         for (int j = 0; j < r2_3; j++)
                         {
-                            listTotal.Add(list1[i] + " " + list1_2[j]);//列表1与列表1_2组合
+                            listTotal.Add(list1[i] + " " + list2_3[j]);//列表1与列表2_3组合
 
                         }
                     }
@@ -204,17 +204,17 @@ namespace AlmeRa
                     {
                         for (int k = 0; k < r4; k++)
                         {
-                            list1_3.Add(list2[j] + " " + list4[k]);
+                            list2_4.Add(list2[j] + " " + list4[k]);
 
                         }
                     }
-                    int r2_3 = list1_3.Count;
+                    int r2_4 = list2_4.Count;
 
                     for (int i = 0; i < r1; i++)
                     {
-                        for (int j = 0; j < r2_3; j++)
+                        for (int j = 0; j < r2_4; j++)
                         {
-                            listTotal.Add(list1[i] + " " + list1_3[j]);
+                            listTotal.Add(list1[i] + " " + list2_4[j]);
 
                         }
                     }
@@ -226,42 +226,42 @@ namespace AlmeRa
                     {
                         for (int k = 0; k < r4; k++)
                         {
-                            list1_4.Add(list3[j] + " " + list4[k]);
+                            list3_4.Add(list3[j] + " " + list4[k]);
 
                         }
                     }
-                    int r2_3 = list1_4.Count;
+                    int r3_4 = list3_4.Count;
 
                     for (int i = 0; i < r1; i++)
                     {
-                        for (int j = 0; j < r2_3; j++)
+                        for (int j = 0; j < r3_4; j++)
                         {
-                            listTotal.Add(list1[i] + " " + list1_4[j]);
+                            listTotal.Add(list1[i] + " " + list3_4[j]);
 
                         }
                     }
 
                 }
 
-                // This block reuses list1_4, the B×C pairs built in the block above, so it has to
+                // This block reuses list3_4, the B×C pairs built in the block above, so it has to
                 // stay after that block. Each A root is put in front of every "B C" pair.
                 if (r2 != 0 && r3 != 0 && r4 != 0)
                 {
-                    ArrayList list2_3 = new ArrayList();
-                    int r3_4 = list1_4.Count;
+                    ArrayList list2_3_4 = new ArrayList();
+                    int r3_4 = list3_4.Count;
                     for (int i = 0; i < r2; i++)
                     {
                         for (int j = 0; j < r3_4; j++)
                         {
-                            list2_3.Add(list2[i] + " " + list1_4[j]);
+                            list2_3_4.Add(list2[i] + " " + list3_4[j]);
                         }
                     }
-                    int r2_3 = list2_3.Count;
+                    int r2_3_4 = list2_3_4.Count;
                     for (int i = 0; i < r1; i++)
                     {
-                        for (int j = 0; j < r2_3; j++)
+                        for (int j = 0; j < r2_3_4; j++)
                         {
-                            listTotal.Add(list1[i] + " " + list2_3[j]);
+                            listTotal.Add(list1[i] + " " + list2_3_4[j]);
                         }
                     }
 
@@ -273,9 +273,9 @@ namespace AlmeRa
                 list2.Clear();
                 list3.Clear();
                 list4.Clear();
-                list1_2.Clear();
-                list1_3.Clear();
-                list1_4.Clear();
+                list2_3.Clear();
+                list2_4.Clear();
+                list3_4.Clear();
 
                 int rs = listTotal.Count;
                 for (int i = 0; i < rs; i++)
@@ -295,15 +295,14 @@ namespace AlmeRa
             if (listImport.Count != 0)
             {
 
-                string[] files = new string[listImport.Count];
-                files = (string[])listImport.ToArray(Type.GetType("System.String"));
+                string[] keyWords = (string[])listImport.ToArray(Type.GetType("System.String"));
 
-                SaveFileDialog folderBrowserDialog = new SaveFileDialog();
+                SaveFileDialog saveFileDialog = new SaveFileDialog();
 
-                folderBrowserDialog.Filter = "文本文档(*.txt)|*.txt";
-                if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
+                saveFileDialog.Filter = "文本文档(*.txt)|*.txt";
+                if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    File.WriteAllLines(folderBrowserDialog.FileName, files);
+                    File.WriteAllLines(saveFileDialog.FileName, keyWords);
                     MessageBox.Show("导出成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
@@ -450,7 +449,7 @@ namespace AlmeRa
                     if (HtmlHelper.GetAppearNum("该用户已被查封！", htmlCon) > 0)
                     {
                         base.Invoke(new Labeldelegate(SetLabelValue), new object[] { lblPromote, "该帐号已被查封." });
-                        base.Invoke(new LabelChangeFontColordelete(ChangeLabelColor), new object[] { lblPromote });
+                        base.Invoke(new LabelChangeFontColorDelegate(ChangeLabelColor), new object[] { lblPromote });
                         return;
                     }
 
@@ -466,9 +465,9 @@ namespace AlmeRa
 
                     // The span[2] text of each item is passed to GetDsr as pd, the rating count
                     // the formula scales by.
-                    string pdFs = htmlRoot.SelectSingleNode("//div[@id='sixmonth']/ul/li[1]/div[2]/div/div/span[2]").InnerText.ToString();
-                    string pdFu = htmlRoot.SelectSingleNode("//div[@id='sixmonth']/ul/li[2]/div[2]/div/div/span[2]").InnerText.ToString();
-                    string pdFh = htmlRoot.SelectSingleNode("//div[@id='sixmonth']/ul/li[3]/div[2]/div/div/span[2]").InnerText.ToString();
+                    string pdFs = htmlRoot.SelectSingleNode("//div[@id='sixmonth']/ul/li[1]/div[2]/div/div/span[2]").InnerText;
+                    string pdFu = htmlRoot.SelectSingleNode("//div[@id='sixmonth']/ul/li[2]/div[2]/div/div/span[2]").InnerText;
+                    string pdFh = htmlRoot.SelectSingleNode("//div[@id='sixmonth']/ul/li[3]/div[2]/div/div/span[2]").InnerText;
                     int numFs = 0;
                     int numFu = 0;
                     int numFh = 0;
@@ -573,9 +572,9 @@ namespace AlmeRa
 
         private void SoftListskinImageButtonNavigate_MouseClick(object sender, MouseEventArgs e)
         {
-            skinImageButton skinButton = (skinImageButton)sender;
+            skinImageButton button = (skinImageButton)sender;
             // The button's Tag holds the target passed to Process.Start.
-            string url = skinButton.Tag.ToString();
+            string url = button.Tag.ToString();
             Process.Start(url);
         }
 
@@ -585,19 +584,19 @@ namespace AlmeRa
         private void CheckUpdate()
         {
             XmlDocument xmldoc = new XmlDocument();
-            string VersonFile = Application.StartupPath + "\\Versions.xml";
-            xmldoc.Load(VersonFile);
+            string versionFile = Application.StartupPath + "\\Versions.xml";
+            xmldoc.Load(versionFile);
 
-            string VerdionsNum = XmlHelper.GetXmlNodeValue(xmldoc, "VerdionsNum");
+            string versionNum = XmlHelper.GetXmlNodeValue(xmldoc, "VerdionsNum");
 
-            lblVersion.Text = "版本号" + VerdionsNum;
+            lblVersion.Text = "版本号" + versionNum;
 
             // The version check runs on its own thread so the network call does not hold up the
             // form. IsBackground keeps that thread from delaying process exit.
             Thread thd = new Thread(new ParameterizedThreadStart(CkUpdateThread));
             thd.IsBackground = true;
 
-            thd.Start(VerdionsNum);
+            thd.Start(versionNum);
         }
 
         /// <summary>
@@ -810,11 +809,11 @@ namespace AlmeRa
             string url = "http://www.taodake.com/taobao_ny.php?username=" + HttpUtility.UrlEncode(nick, Encoding.GetEncoding("gb2312")) + "&_=1351825435811";
             try
             {
-                string p_id = HtmlHelper.GetHtml_Get(url, "", Encoding.GetEncoding("gb2312"));
+                string html = HtmlHelper.GetHtml_Get(url, "", Encoding.GetEncoding("gb2312"));
 
                 HtmlDocument hdoc2 = new HtmlDocument();
 
-                hdoc2.LoadHtml(p_id);
+                hdoc2.LoadHtml(html);
                 HtmlNode htmlRoot2 = hdoc2.DocumentNode;
 
                 string listdata = htmlRoot2.SelectSingleNode("//dl/dt/div/strong/a").Attributes["href"].Value;

@@ -38,15 +38,15 @@ namespace AlmeRa
         {
             CatchKeyWordsParam CKWP = (CatchKeyWordsParam)param;
 
-            string KeyWords = CKWP.KeyWords.ToString();
-            string CatchDapth = CKWP.CatchDapth.ToString();
-            DoWorkEventArgs DWEArgs = (DoWorkEventArgs)CKWP.IsCancell;
-            BackgroundWorker BGW = (BackgroundWorker)CKWP.BackgroundWorker;
+            string KeyWords = CKWP.KeyWords;
+            string CatchDepth = CKWP.CatchDepth;
+            DoWorkEventArgs DWEArgs = CKWP.DoWorkEventArgs;
+            BackgroundWorker BGW = CKWP.BackgroundWorker;
 
             string url_l = "http://w.sugg.sogou.com/sugg/ajaj_json.jsp?key=";
             string url_r = "&type=web&pr=iportal";
 
-            if (CatchDapth == "1")
+            if (CatchDepth == "1")
             {
                 // Cancellation is checked before every request. On a pending cancel the method
                 // sets Cancel on the worker's DoWorkEventArgs and stops, and rows already added
@@ -57,7 +57,7 @@ namespace AlmeRa
                     GetSouGouKeys(url_l + HttpUtility.UrlEncode(KeyWords) + url_r);
             }
 
-            else if (CatchDapth == "2")
+            else if (CatchDepth == "2")
             {
                 if (BGW.CancellationPending)
                     DWEArgs.Cancel = true;
@@ -76,7 +76,7 @@ namespace AlmeRa
                 }
             }
 
-            else if (CatchDapth == "3")
+            else if (CatchDepth == "3")
             {
                 if (BGW.CancellationPending)
                     DWEArgs.Cancel = true;
@@ -109,7 +109,7 @@ namespace AlmeRa
                 }
             }
 
-            else if (CatchDapth == "4")
+            else if (CatchDepth == "4")
             {
                 if (BGW.CancellationPending)
                     DWEArgs.Cancel = true;
@@ -152,7 +152,7 @@ namespace AlmeRa
                 }
             }
 
-            else if (CatchDapth == "5")
+            else if (CatchDepth == "5")
             {
                 if (BGW.CancellationPending)
                     DWEArgs.Cancel = true;
@@ -272,15 +272,15 @@ namespace AlmeRa
         {
             CatchKeyWordsParam CKWP = (CatchKeyWordsParam)param;
 
-            string KeyWords = CKWP.KeyWords.ToString();
-            string CatchDapth = CKWP.CatchDapth.ToString();
-            DoWorkEventArgs DWEArgs = (DoWorkEventArgs)CKWP.IsCancell;
-            BackgroundWorker BGW = (BackgroundWorker)CKWP.BackgroundWorker;
+            string KeyWords = CKWP.KeyWords;
+            string CatchDepth = CKWP.CatchDepth;
+            DoWorkEventArgs DWEArgs = CKWP.DoWorkEventArgs;
+            BackgroundWorker BGW = CKWP.BackgroundWorker;
 
             string url_l = "http://www.soso.com/smart_web.q?w=";
 
 
-            if (CatchDapth == "1")
+            if (CatchDepth == "1")
             {
                 if (BGW.CancellationPending)
                     DWEArgs.Cancel = true;
@@ -288,7 +288,7 @@ namespace AlmeRa
                     GetSoSoKeys(url_l + HttpUtility.UrlEncode(KeyWords));
             }
 
-            else if (CatchDapth == "2")
+            else if (CatchDepth == "2")
             {
                 if (BGW.CancellationPending)
                     DWEArgs.Cancel = true;
@@ -307,7 +307,7 @@ namespace AlmeRa
                 }
             }
 
-            else if (CatchDapth == "3")
+            else if (CatchDepth == "3")
             {
                 if (BGW.CancellationPending)
                     DWEArgs.Cancel = true;
@@ -338,7 +338,7 @@ namespace AlmeRa
                 }
             }
 
-            else if (CatchDapth == "4")
+            else if (CatchDepth == "4")
             {
                 if (BGW.CancellationPending)
                     DWEArgs.Cancel = true;
@@ -381,7 +381,7 @@ namespace AlmeRa
                 }
             }
 
-            else if (CatchDapth == "5")
+            else if (CatchDepth == "5")
             {
                 if (BGW.CancellationPending)
                     DWEArgs.Cancel = true;
@@ -539,8 +539,8 @@ namespace AlmeRa
 
 			// This runs on the worker thread. Invoke passes the bind to the UI thread, which owns
 			// the grid, and waits until DgvDataBind has run there.
-			DGVdelete dgvdelete =new DGVdelete(DgvDataBind);
-			this.Invoke(dgvdelete, dgv,dtTemp);
+			DgvDataBindDelegate dgvDataBind =new DgvDataBindDelegate(DgvDataBind);
+			this.Invoke(dgvDataBind, dgv,dtTemp);
 		}
 		
 		#endregion 关键词关联信息获取并存储到数据表中

@@ -24,7 +24,7 @@ namespace AlmeRa
         /// back to black only on the evaluate and buyer labels; the seller labels keep their
         /// current color.
         /// </summary>
-        public void LableTextClean()
+        public void LabelTextClean()
         {
             lblAccount.Text = "-";
             lblRegist.Text = "-";
@@ -69,7 +69,7 @@ namespace AlmeRa
         //将差评个数的Label字体变红
         public void ChangeLabelColor(Label lbl)
         {
-            // Red marks a count the user should notice. LableTextClean restores black on the
+            // Red marks a count the user should notice. LabelTextClean restores black on the
             // labels it covers.
             lbl.ForeColor = Color.Red;
         }
@@ -145,7 +145,7 @@ namespace AlmeRa
                 BackgroundWorker_SearchKeyWords = new BackgroundWorker();
                 CatchKeyWordsParam param = new CatchKeyWordsParam();
                 param.KeyWords = txtKeyWords.Text.Trim();
-                param.CatchDapth = comboBoxCatchDepth.Text.Trim();
+                param.CatchDepth = comboBoxCatchDepth.Text.Trim();
                 param.BackgroundWorker = BackgroundWorker_SearchKeyWords;
 
                 BackgroundWorker_SearchKeyWords.WorkerSupportsCancellation = true;
@@ -265,7 +265,7 @@ namespace AlmeRa
             CatchKeyWordsParam param = (CatchKeyWordsParam)e.Argument;
             // All source threads share this one param object. Each one sets Cancel on these
             // DoWorkEventArgs when it sees CancellationPending.
-            param.IsCancell = e;
+            param.DoWorkEventArgs = e;
             bool IsCatchTaoBaoKeyWords = checkBoxTaoBao.Checked;
             bool IsCatchBaiDuKeyWords = checkBoxBaiDu.Checked;
             bool IsCatchSouGouKeyWords = checkBoxSouGou.Checked;
@@ -321,11 +321,11 @@ namespace AlmeRa
         #region 淘宝关键词提取开始
         public void CatchTaoBaoKeyWords(object param)
         {
-            CatchKeyWordsParam TableData = (CatchKeyWordsParam)param;
-            string KeyWords = TableData.KeyWords.ToString();
-            string CatchDepth = TableData.CatchDapth.ToString();
-            DoWorkEventArgs cancell = (DoWorkEventArgs)TableData.IsCancell;
-            BackgroundWorker tempWorker = (BackgroundWorker)TableData.BackgroundWorker;
+            CatchKeyWordsParam CKWP = (CatchKeyWordsParam)param;
+            string KeyWords = CKWP.KeyWords;
+            string CatchDepth = CKWP.CatchDepth;
+            DoWorkEventArgs cancell = CKWP.DoWorkEventArgs;
+            BackgroundWorker tempWorker = CKWP.BackgroundWorker;
 
             string url = "http://suggest.taobao.com/sug?extras=1&code=utf-8&callback=KISSY.Suggest.callback&q=";
 
@@ -629,11 +629,11 @@ namespace AlmeRa
         {
             string[] suggestWords = new string[0];
             //淘宝搜索页面
-            string baiduSearchUrl = "http://s.taobao.com/search?q=" + HttpUtility.UrlEncode(KeyWords);
+            string taobaoSearchUrl = "http://s.taobao.com/search?q=" + HttpUtility.UrlEncode(KeyWords);
             try
             {
                 // The search page is decoded as gb2312, unlike the two suggestion responses.
-                string html = UserClassLibrary.HtmlHelper.GetHtml_Get(baiduSearchUrl, "", Encoding.GetEncoding("gb2312"));
+                string html = UserClassLibrary.HtmlHelper.GetHtml_Get(taobaoSearchUrl, "", Encoding.GetEncoding("gb2312"));
                 HtmlAgilityPack.HtmlDocument result = new HtmlAgilityPack.HtmlDocument();
                 result.LoadHtml(html);
                 HtmlNode root = result.DocumentNode;
@@ -673,11 +673,11 @@ namespace AlmeRa
         /// <param name="param"></param>
         public void CatchBaiDuKeyWords(object param)
         {
-            CatchKeyWordsParam TableData = (CatchKeyWordsParam)param;
-            string KeyWords = TableData.KeyWords.ToString();
-            string CatchDepth = TableData.CatchDapth.ToString();
-            DoWorkEventArgs cancell = (DoWorkEventArgs)TableData.IsCancell;
-            BackgroundWorker tempWorker = (BackgroundWorker)TableData.BackgroundWorker;
+            CatchKeyWordsParam CKWP = (CatchKeyWordsParam)param;
+            string KeyWords = CKWP.KeyWords;
+            string CatchDepth = CKWP.CatchDepth;
+            DoWorkEventArgs cancell = CKWP.DoWorkEventArgs;
+            BackgroundWorker tempWorker = CKWP.BackgroundWorker;
             // As in the TaoBao requests, each keyword passes through HttpUtility.UrlEncode.
             string url = "http://suggestion.baidu.com/su?wd=";
             string url_e = "&p=3&cb=window.bdsug.sug&sid=1264&t=1343719656765";

@@ -18,9 +18,8 @@ namespace AlmeRa
         public delegate void Labeldelegate(Label label, string text);
         public delegate void Textdelegate(TextBox textBox, string text);
         public delegate void Labeldelegate_Visible(Label label);
-        public delegate void LabelChangeFontColordelete(Label label);
+        public delegate void LabelChangeFontColorDelegate(Label label);
         public delegate void DelegateChangebtnText();
-        public delegate void DGVdelete(DataGridView dgv, DataTable dt);
         public delegate void CkUpdateCompleteThread();
 
         // Account id found by the last lookup; the evaluation workers read it.
@@ -45,7 +44,7 @@ namespace AlmeRa
         {
             // Only this exact message string counts as offline; any other result lets construction
             // continue.
-            string netResult = UserClassLibrary.NetPerSec.GetNetSpeadInfo();
+            string netResult = UserClassLibrary.NetPerSec.GetNetSpeedInfo();
             if (netResult.Equals("网络未连接，请检查网络."))
             {
                 MessageBox.Show("网络未连接，请检查网络.", "提示");
@@ -58,7 +57,7 @@ namespace AlmeRa
         {
             // Returning here skips all setup below, including the keyword table columns and the
             // default pages.
-            string netResult = UserClassLibrary.NetPerSec.GetNetSpeadInfo();
+            string netResult = UserClassLibrary.NetPerSec.GetNetSpeedInfo();
             if (netResult.Equals("网络未连接，请检查网络."))
             {
                 MessageBox.Show("网络未连接，请检查网络.", "提示");
@@ -355,7 +354,7 @@ namespace AlmeRa
             else
             {
                 //初始化自学指数查询结果
-                LableTextClean();
+                LabelTextClean();
                 lblAccount.Text = txt;
                 // A fresh worker is created for each query, so the handlers attached here never
                 // pile up on an older instance.
@@ -372,7 +371,7 @@ namespace AlmeRa
         /// </summary>
         private void txtAccount_AccountInfo_TextChanged(object sender, EventArgs e)
         {
-            LableTextClean();
+            LabelTextClean();
         }
         private void BackgroundWorker_Account_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -467,9 +466,9 @@ namespace AlmeRa
                     int num = 0;
                     int num1 = 0;
                     int num2 = 0;
-                    string forxingPingjia = "";
+                    string haoPingjia = "";
                     string zhongPingjia = "";
-                    string hairPingjia = "";
+                    string chaPingjia = "";
 
                     num = evaluationObj1.returnnum+evaluationObj2.returnnum+evaluationObj3.returnnum+evaluationObj4.returnnum+evaluationObj5.returnnum;
                     num1 = evaluationObj6.returnnum + evaluationObj7.returnnum + evaluationObj8.returnnum + evaluationObj9.returnnum + evaluationObj10.returnnum;
@@ -479,11 +478,11 @@ namespace AlmeRa
                     // above 1000, is shown as the plain number.
                     if (num == 1000)
                     {
-                        forxingPingjia = "1000+";
+                        haoPingjia = "1000+";
                     }
                     else
                     {
-                        forxingPingjia = num.ToString();
+                        haoPingjia = num.ToString();
                     }
 
                     if (num1 == 1000)
@@ -497,17 +496,17 @@ namespace AlmeRa
 
                     if (num2 == 1000)
                     {
-                        hairPingjia = "1000+";
+                        chaPingjia = "1000+";
                     }
                     else
                     {
-                        hairPingjia = num2.ToString();
+                        chaPingjia = num2.ToString();
                     }
                     // A window closed while the counts were fetched has nothing left to show them in.
                     if (this.IsDisposed) return;
                     Labeldelegate d = new Labeldelegate(SetLabelValue);
-                    base.Invoke(d, new object[] { lblEvaluate, "好评数：" + forxingPingjia + "  中评数：" + zhongPingjia + "  差评数：" + hairPingjia });
-                    LabelChangeFontColordelete l = new LabelChangeFontColordelete(ChangeLabelColor);
+                    base.Invoke(d, new object[] { lblEvaluate, "好评数：" + haoPingjia + "  中评数：" + zhongPingjia + "  差评数：" + chaPingjia });
+                    LabelChangeFontColorDelegate l = new LabelChangeFontColorDelegate(ChangeLabelColor);
                     base.Invoke(l, new object[] { lblEvaluate });
 
                     base.Invoke(new DelegateChangebtnText(this.ChangebtnText));
@@ -654,7 +653,7 @@ namespace AlmeRa
                             {
                                 //评分背景图色值随着信用等级的改变而改变
                                 //购买总得分信用等级背景色添加
-                                LabelChangeFontColordelete l = new LabelChangeFontColordelete(ChangeLabelColor);
+                                LabelChangeFontColorDelegate l = new LabelChangeFontColorDelegate(ChangeLabelColor);
                                 base.Invoke(l, new object[] { lblBuyerCredit });
                                 Labeldelegate d=new Labeldelegate(SetLabelValue);
                                 base.Invoke(d, new object[] { lblBuyerCredit, buyercredit });
@@ -663,7 +662,7 @@ namespace AlmeRa
                               if (!string.IsNullOrEmpty(weekValue))
                             {
                                 //最近一周评价背景图为统一色
-                                LabelChangeFontColordelete l = new LabelChangeFontColordelete(ChangeLabelColor);
+                                LabelChangeFontColorDelegate l = new LabelChangeFontColorDelegate(ChangeLabelColor);
                                 base.Invoke(l, new object[] { lblBuyerWeek });
                                 Labeldelegate d=new Labeldelegate(SetLabelValue);
                                 base.Invoke(d, new object[] { lblBuyerWeek, weekValue });
@@ -671,7 +670,7 @@ namespace AlmeRa
                             if (!string.IsNullOrEmpty(monthValue))
                             {
                                 //最近一月背景图为统一色
-                                LabelChangeFontColordelete l = new LabelChangeFontColordelete(ChangeLabelColor);
+                                LabelChangeFontColorDelegate l = new LabelChangeFontColorDelegate(ChangeLabelColor);
                                 base.Invoke(l, new object[] { lblBuyerMonth });
                                 Labeldelegate d=new Labeldelegate(SetLabelValue);
                                 base.Invoke(d, new object[] { lblBuyerMonth, monthValue });
@@ -679,7 +678,7 @@ namespace AlmeRa
                             if (!string.IsNullOrEmpty(sixmonthValue))
                             {
                                 //最近6个月背景图为统一色
-                                LabelChangeFontColordelete l = new LabelChangeFontColordelete(ChangeLabelColor);
+                                LabelChangeFontColorDelegate l = new LabelChangeFontColorDelegate(ChangeLabelColor);
                                 base.Invoke(l, new object[] { lblBuyerSixMonth });
                                 Labeldelegate d=new Labeldelegate(SetLabelValue);
                                 base.Invoke(d, new object[] { lblBuyerSixMonth, sixmonthValue });

@@ -66,7 +66,7 @@ namespace AlmeRa.Tests
                 {
                     var form = Ui.MainForm;
                     Lookup(form, "买家小张");
-                    Reflect.Call(form, "LableTextClean");
+                    Reflect.Call(form, "LabelTextClean");
                     var button = Reflect.Get<Button>(form, "btn_Search_AccountInfo");
                     button.Text = "查询中...";
                     Reflect.Call(form, "BackgroundWorker_Account_RunWorkerCompleted", null, null);

@@ -10,7 +10,7 @@ namespace UserClassLibrary
         /// "网络未连接，请检查网络." when no network interface besides loopback is up; otherwise the bytes
         /// received by those interfaces over a short sample, as "x.x KB/s".
         /// </summary>
-        public static string GetNetSpeadInfo()
+        public static string GetNetSpeedInfo()
         {
             NetworkInterface[] up = NetworkInterface.GetAllNetworkInterfaces()
                 .Where(n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback)
