@@ -65,7 +65,7 @@ namespace skinLibrary
                 m_datagridview.RowHeadersWidthChanged += new EventHandler(OnDataGridRowHeadersWidthChanged);
                 m_datagridview.MouseWheel += frmMouseScroll_MouseWheel;
                 this.Controls.Add(m_datagridview);
-                refershDataGridSize();
+                refreshDataGridSize();
             }
         }
 
@@ -79,7 +79,7 @@ namespace skinLibrary
         public int RowCount
         {
             get { return m_datagridview.RowCount; }
-            set { if (value > 0) {m_datagridview.RowCount = value; refershDataGridSize();} }
+            set { if (value > 0) {m_datagridview.RowCount = value; refreshDataGridSize();} }
         }
         #endregion
 
@@ -160,11 +160,11 @@ namespace skinLibrary
         {
             if (e.Delta > 0)
             {
-                vscrollbar.OnScorllKeyDown();
+                vscrollbar.OnScrollKeyDown();
             }
             else
             {
-                vscrollbar.OnScorllKeyUp();
+                vscrollbar.OnScrollKeyUp();
             }
         }
 
@@ -212,19 +212,19 @@ namespace skinLibrary
         /// The vertical pass runs first. It sets the grid width that the horizontal overflow test
         /// reads, and the horizontal bar's width depends on whether the vertical bar is shown.
         /// </summary>
-        private void refershDataGridSize()
+        private void refreshDataGridSize()
         {
             int height = 0;
             if (m_datagridview != null)
             {
-                int datagrideheighttmp = 0;
+                int heighttmp = 0;
                 for (int i = 0; i < m_datagridview.RowCount; i++)
                 {
-                    datagrideheighttmp += m_datagridview.Rows[i].Height;
+                    heighttmp += m_datagridview.Rows[i].Height;
                 }
 
                 // Rows overflow only past the area below the column header.
-                if (datagrideheighttmp > m_datagridview.Height - m_datagridview.ColumnHeadersHeight)
+                if (heighttmp > m_datagridview.Height - m_datagridview.ColumnHeadersHeight)
                 {
                     vscrollbar.Visible = true;
                     if (vscrollbar != null)
@@ -239,7 +239,7 @@ namespace skinLibrary
                     vscrollbar.Visible = false;
                     m_datagridview.Width = this.Width - 4;
                 }
-                height = datagrideheighttmp;
+                height = heighttmp;
             }
 
             // Maximum is the total row height and LargeChange is the overflow. For 500 px of rows
@@ -279,7 +279,7 @@ namespace skinLibrary
                 }
             }
 
-            int widtth = 0;
+            int width = 0;
             if (m_datagridview != null)
             {
                 int widthtmp = 0;
@@ -311,10 +311,10 @@ namespace skinLibrary
                     hscrollbar.Visible = false;
                     m_datagridview.Height = this.Height-4;
                 }
-                widtth = widthtmp;
+                width = widthtmp;
             }
 
-            if (widtth > 0 && hscrollbar.Visible == true)
+            if (width > 0 && hscrollbar.Visible == true)
             {
                 int nCurrentLeft = 0;
                 int nStartColumnIndex = 0;
@@ -330,7 +330,7 @@ namespace skinLibrary
                 // Value is the pixel left of the first displayed column, with the same range rules
                 // as the vertical bar.
                 int curValue = nCurrentLeft;
-                int curMaximum = widtth;
+                int curMaximum = width;
                 int solidSize = m_datagridview.Width - m_datagridview.RowHeadersWidth;
                 if (curMaximum > solidSize)
                 {
@@ -354,22 +354,22 @@ namespace skinLibrary
 
         private void OnDataGridRowHeadersWidthChanged(object sender, System.EventArgs e)
         {
-            refershDataGridSize();
+            refreshDataGridSize();
         }
 
         private void OnDataGridColumnWidthChanged(object sender, System.Windows.Forms.DataGridViewColumnEventArgs e)
         {
-            refershDataGridSize();
+            refreshDataGridSize();
         }
 
         private void OnDataGridColumnHeadersHeightChanged(object sender, System.EventArgs e)
         {
-            refershDataGridSize();
+            refreshDataGridSize();
         }
 
         private void OnDataGridRowHeightChanged(object sender, System.Windows.Forms.DataGridViewRowEventArgs e)
         {
-            refershDataGridSize();
+            refreshDataGridSize();
         }
 
         /// <summary>
@@ -378,13 +378,13 @@ namespace skinLibrary
         /// </summary>
         private void OnDataGridSelectionChanged(object sender, System.EventArgs e)
         {
-            refershDataGridSize();
+            refreshDataGridSize();
         }
 
         protected override void OnResize(System.EventArgs e)
         {
             base.OnResize(e);
-            refershDataGridSize();
+            refreshDataGridSize();
         }
 
         protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)

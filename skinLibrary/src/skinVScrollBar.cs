@@ -176,7 +176,7 @@ namespace skinLibrary
         /// One arrow step up: a tenth of LargeChange, at least 1, never below 0. The mouse wheel
         /// turned away from the user and the up arrow both come here.
         /// </summary>
-        public void OnScorllKeyDown()
+        public void OnScrollKeyDown()
         {
             int newValue = Value - GetArrowStep();
             if ( newValue < 0 ) newValue = 0;
@@ -186,7 +186,7 @@ namespace skinLibrary
         /// <summary>
         /// One arrow step down, never past LargeChange, independent of Maximum.
         /// </summary>
-        public void OnScorllKeyUp()
+        public void OnScrollKeyUp()
         {
             int newValue = Value + GetArrowStep();
             if ( newValue > LargeChange ) newValue = LargeChange;
@@ -228,13 +228,13 @@ namespace skinLibrary
             Rectangle upRect = new Rectangle( new Point( 0, 1 ), new Size( this.UpArrowImage.Width, this.UpArrowImage.Height ) );
             if ( upRect.Contains( p ) )
             {
-                OnScorllKeyDown();
+                OnScrollKeyDown();
             }
 
             Rectangle downRect = new Rectangle( new Point( 1, this.UpArrowImage.Height + sizeOfThumbTrack ), new Size( this.UpArrowImage.Width, this.UpArrowImage.Height ) );
             if ( downRect.Contains( p ) )
             {
-                OnScorllKeyUp();
+                OnScrollKeyUp();
             }
         }
 

@@ -87,7 +87,7 @@ namespace AlmeRa.Tests
                     var horizontal = Reflect.Get<skinHScrollBar>(grid, "hscrollbar");
                     // The first pass sized the vertical range before the horizontal bar took its
                     // strip off the grid's height; the next one works from the final sizes.
-                    Reflect.Call(grid, "refershDataGridSize");
+                    Reflect.Call(grid, "refreshDataGridSize");
 
                     Assert.Equal(40 * 22, vertical.Maximum);
                     Assert.Equal(40 * 22 - (dgv.Height - dgv.ColumnHeadersHeight), vertical.LargeChange);
@@ -128,17 +128,17 @@ namespace AlmeRa.Tests
                 int raised = 0;
                 bar.ValueChanged += (sender, e) => raised++;
                 bar.Value = 95;
-                bar.OnScorllKeyUp();
+                bar.OnScrollKeyUp();
                 Assert.Equal(100, bar.Value);
-                bar.OnScorllKeyDown();
+                bar.OnScrollKeyDown();
                 Assert.Equal(90, bar.Value);
                 bar.Value = 5;
-                bar.OnScorllKeyDown();
+                bar.OnScrollKeyDown();
                 Assert.Equal(0, bar.Value);
                 Assert.Equal(3, raised);
 
                 bar.LargeChange = 5;
-                bar.OnScorllKeyUp();
+                bar.OnScrollKeyUp();
                 Assert.Equal(1, bar.Value);
             });
         }
