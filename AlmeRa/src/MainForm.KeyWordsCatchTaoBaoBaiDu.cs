@@ -324,8 +324,8 @@ namespace AlmeRa
             CatchKeyWordsParam CKWP = (CatchKeyWordsParam)param;
             string KeyWords = CKWP.KeyWords;
             string CatchDepth = CKWP.CatchDepth;
-            DoWorkEventArgs cancell = CKWP.DoWorkEventArgs;
-            BackgroundWorker tempWorker = CKWP.BackgroundWorker;
+            DoWorkEventArgs DWEArgs = CKWP.DoWorkEventArgs;
+            BackgroundWorker BGW = CKWP.BackgroundWorker;
 
             string url = "http://suggest.taobao.com/sug?extras=1&code=utf-8&callback=KISSY.Suggest.callback&q=";
 
@@ -334,9 +334,9 @@ namespace AlmeRa
             {
                 // CancellationPending is polled only before each request. A request already sent
                 // runs to completion before the thread can stop.
-                if (tempWorker.CancellationPending)
+                if (BGW.CancellationPending)
                 {
-                    cancell.Cancel = true;
+                    DWEArgs.Cancel = true;
                     return;
                 }
 
@@ -350,9 +350,9 @@ namespace AlmeRa
             //提取淘宝两遍关键词
             if (CatchDepth == "2")
             {
-                if (tempWorker.CancellationPending)
+                if (BGW.CancellationPending)
                 {
-                    cancell.Cancel = true;
+                    DWEArgs.Cancel = true;
                     return;
                 }
                 //提取淘宝搜索页的相关搜索词
@@ -360,9 +360,9 @@ namespace AlmeRa
                 string[] KeyWordsArray = GetTaoBaoKeys(url + HttpUtility.UrlEncode(KeyWords));
                 for (int i = 0; i < KeyWordsArray.Length; i++)
                 {
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
                     GetTaoBaoKeys(url + HttpUtility.UrlEncode(KeyWordsArray[i]));
@@ -373,9 +373,9 @@ namespace AlmeRa
             //提取淘宝三遍关键词
             if (CatchDepth == "3")
             {
-                if (tempWorker.CancellationPending)
+                if (BGW.CancellationPending)
                 {
-                    cancell.Cancel = true;
+                    DWEArgs.Cancel = true;
                     return;
                 }
                 //提取淘宝搜索页的相关搜索词
@@ -386,9 +386,9 @@ namespace AlmeRa
                 ArrayList KeyWordsArrayList = new ArrayList();
                 for (int i = 0; i < KeyWordsArray1.Length; i++)
                 {
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
                     string[] temp = GetTaoBaoKeys(url + HttpUtility.UrlEncode(KeyWordsArray1[i]));
@@ -403,9 +403,9 @@ namespace AlmeRa
                 // costs 1 + 10 + 100 + 1000 + 10000 = 11111.
                 for (int i = 0; i < KeyWordsArrayList.Count; i++)
                 {
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
                     GetTaoBaoKeys(url + HttpUtility.UrlEncode(KeyWordsArrayList[i].ToString()));
@@ -416,9 +416,9 @@ namespace AlmeRa
             //提取淘宝四遍关键词
             if (CatchDepth == "4")
             {
-                if (tempWorker.CancellationPending)
+                if (BGW.CancellationPending)
                 {
-                    cancell.Cancel = true;
+                    DWEArgs.Cancel = true;
                     return;
                 }
                 //提取淘宝搜索页的相关搜索词
@@ -427,9 +427,9 @@ namespace AlmeRa
                 ArrayList KeyWordsArrayList = new ArrayList();
                 for (int i = 0; i < KeyWordsArray1.Length; i++)
                 {
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
                     string[] temp = GetTaoBaoKeys(url + HttpUtility.UrlEncode(KeyWordsArray1[i]));
@@ -441,9 +441,9 @@ namespace AlmeRa
                 ArrayList KeyWordsArrayList2 = new ArrayList();
                 for (int i = 0; i < KeyWordsArrayList.Count; i++)
                 {
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
                     string[] temp = GetTaoBaoKeys(url + HttpUtility.UrlEncode(KeyWordsArrayList[i].ToString()));
@@ -454,9 +454,9 @@ namespace AlmeRa
                 }
                 for (int i = 0; i < KeyWordsArrayList2.Count; i++)
                 {
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
                     GetTaoBaoKeys(url + HttpUtility.UrlEncode(KeyWordsArrayList2[i].ToString()));
@@ -467,9 +467,9 @@ namespace AlmeRa
             //提取淘宝五遍关键词
             if (CatchDepth == "5")
             {
-                if (tempWorker.CancellationPending)
+                if (BGW.CancellationPending)
                 {
-                    cancell.Cancel = true;
+                    DWEArgs.Cancel = true;
                     return;
                 }
                 //提取淘宝搜索页的相关搜索词
@@ -479,9 +479,9 @@ namespace AlmeRa
                 ArrayList KeyWordsArrayList = new ArrayList();
                 for (int i = 0; i < KeyWordsArray1.Length; i++)
                 {
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
 
@@ -495,9 +495,9 @@ namespace AlmeRa
                 for (int i = 0; i < KeyWordsArrayList.Count; i++)
                 {
 
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
 
@@ -510,9 +510,9 @@ namespace AlmeRa
                 ArrayList KeyWordsArrayList3 = new ArrayList();
                 for (int i = 0; i < KeyWordsArrayList2.Count; i++)
                 {
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
 
@@ -525,9 +525,9 @@ namespace AlmeRa
 
                 for (int i = 0; i < KeyWordsArrayList3.Count; i++)
                 {
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
                     GetTaoBaoKeys(url + HttpUtility.UrlEncode(KeyWordsArrayList3[i].ToString()));
@@ -676,17 +676,17 @@ namespace AlmeRa
             CatchKeyWordsParam CKWP = (CatchKeyWordsParam)param;
             string KeyWords = CKWP.KeyWords;
             string CatchDepth = CKWP.CatchDepth;
-            DoWorkEventArgs cancell = CKWP.DoWorkEventArgs;
-            BackgroundWorker tempWorker = CKWP.BackgroundWorker;
+            DoWorkEventArgs DWEArgs = CKWP.DoWorkEventArgs;
+            BackgroundWorker BGW = CKWP.BackgroundWorker;
             // As in the TaoBao requests, each keyword passes through HttpUtility.UrlEncode.
             string url = "http://suggestion.baidu.com/su?wd=";
             string url_e = "&p=3&cb=window.bdsug.sug&sid=1264&t=1343719656765";
             //提取百度一遍关键词
             if (CatchDepth == "1")
             {
-                if (tempWorker.CancellationPending)
+                if (BGW.CancellationPending)
                 {
-                    cancell.Cancel = true;
+                    DWEArgs.Cancel = true;
                     return;
                 }
 
@@ -696,18 +696,18 @@ namespace AlmeRa
             //提取百度两遍关键词
             if (CatchDepth == "2")
             {
-                if (tempWorker.CancellationPending)
+                if (BGW.CancellationPending)
                 {
-                    cancell.Cancel = true;
+                    DWEArgs.Cancel = true;
                     return;
                 }
 
                 string[] KeyWordsArray = GetBaiDuKeys(url + HttpUtility.UrlEncode(KeyWords) + url_e);
                 for (int i = 0; i < KeyWordsArray.Length; i++)
                 {
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
 
@@ -719,9 +719,9 @@ namespace AlmeRa
             //提取百度三遍关键词
             if (CatchDepth == "3")
             {
-                if (tempWorker.CancellationPending)
+                if (BGW.CancellationPending)
                 {
-                    cancell.Cancel = true;
+                    DWEArgs.Cancel = true;
                     return;
                 }
 
@@ -729,9 +729,9 @@ namespace AlmeRa
                 ArrayList KeyWordsArrayList = new ArrayList();
                 for (int i = 0; i < KeyWordsArray1.Length; i++)
                 {
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
 
@@ -743,9 +743,9 @@ namespace AlmeRa
                 }
                 for (int i = 0; i < KeyWordsArrayList.Count; i++)
                 {
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
                     GetBaiDuKeys(url + HttpUtility.UrlEncode(KeyWordsArrayList[i].ToString()) + url_e);
@@ -756,9 +756,9 @@ namespace AlmeRa
             //提取百度四遍关键词
             if (CatchDepth == "4")
             {
-                if (tempWorker.CancellationPending)
+                if (BGW.CancellationPending)
                 {
-                    cancell.Cancel = true;
+                    DWEArgs.Cancel = true;
                     return;
                 }
 
@@ -766,9 +766,9 @@ namespace AlmeRa
                 ArrayList KeyWordsArrayList = new ArrayList();
                 for (int i = 0; i < KeyWordsArray1.Length; i++)
                 {
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
                     string[] temp = GetBaiDuKeys(url + HttpUtility.UrlEncode(KeyWordsArray1[i]) + url_e);
@@ -780,9 +780,9 @@ namespace AlmeRa
                 ArrayList KeyWordsArrayList2 = new ArrayList();
                 for (int i = 0; i < KeyWordsArrayList.Count; i++)
                 {
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
 
@@ -795,9 +795,9 @@ namespace AlmeRa
 
                 for (int i = 0; i < KeyWordsArrayList2.Count; i++)
                 {
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
 
@@ -809,9 +809,9 @@ namespace AlmeRa
             //提取百度五遍关键词
             if (CatchDepth == "5")
             {
-                if (tempWorker.CancellationPending)
+                if (BGW.CancellationPending)
                 {
-                    cancell.Cancel = true;
+                    DWEArgs.Cancel = true;
                     return;
                 }
 
@@ -819,9 +819,9 @@ namespace AlmeRa
                 ArrayList KeyWordsArrayList = new ArrayList();
                 for (int i = 0; i < KeyWordsArray1.Length; i++)
                 {
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
 
@@ -834,9 +834,9 @@ namespace AlmeRa
                 ArrayList KeyWordsArrayList2 = new ArrayList();
                 for (int i = 0; i < KeyWordsArrayList.Count; i++)
                 {
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
 
@@ -849,9 +849,9 @@ namespace AlmeRa
                 ArrayList KeyWordsArrayList3 = new ArrayList();
                 for (int i = 0; i < KeyWordsArrayList2.Count; i++)
                 {
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
                     string[] temp = GetBaiDuKeys(url + HttpUtility.UrlEncode(KeyWordsArrayList2[i].ToString()) + url_e);
@@ -862,9 +862,9 @@ namespace AlmeRa
                 }
                 for (int i = 0; i < KeyWordsArrayList3.Count; i++)
                 {
-                    if (tempWorker.CancellationPending)
+                    if (BGW.CancellationPending)
                     {
-                        cancell.Cancel = true;
+                        DWEArgs.Cancel = true;
                         return;
                     }
 
