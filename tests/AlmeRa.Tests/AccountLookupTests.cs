@@ -4,7 +4,7 @@ using Xunit;
 
 namespace AlmeRa.Tests
 {
-    /// <summary>Job 4: 账号查询 against the web stand-in's accounts.</summary>
+    /// <summary>账号查询 against the web stand-in's accounts.</summary>
     public class AccountLookupTests
     {
         static void Lookup(MainForm form, string nick)

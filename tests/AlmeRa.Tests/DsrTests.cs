@@ -5,7 +5,7 @@ using Xunit;
 
 namespace AlmeRa.Tests
 {
-    /// <summary>Job 8: the DSR calculator.</summary>
+    /// <summary>The DSR calculator.</summary>
     public class DsrTests
     {
         static void Calculate(MainForm form, string account, string describe, string attribute, string speed)

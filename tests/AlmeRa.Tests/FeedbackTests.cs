@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AlmeRa.Tests
 {
-    /// <summary>Job 11: 意见反馈 is stored in FeedBackInfo through the SQL Server stand-in.</summary>
+    /// <summary>意见反馈 is stored in FeedBackInfo through the SQL Server stand-in.</summary>
     public class FeedbackTests
     {
         static void Submit(MainForm form, string question, string contact)

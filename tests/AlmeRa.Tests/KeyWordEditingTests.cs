@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AlmeRa.Tests
 {
-    /// <summary>Jobs 6 and 7: keyword optimizing and keyword combining.</summary>
+    /// <summary>Keyword optimizing and keyword combining.</summary>
     public class KeyWordEditingTests
     {
         static string Temp(string name)

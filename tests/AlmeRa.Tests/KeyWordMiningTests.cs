@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AlmeRa.Tests
 {
-    /// <summary>Job 5: 关键词挖掘 from the four sources, stop, the two exports and opening a link.</summary>
+    /// <summary>关键词挖掘 from the four sources, stop, the two exports and opening a link.</summary>
     public class KeyWordMiningTests
     {
         static readonly string[] Grids = { "dgvTaoBao", "dgvBaiDu", "dgvSouGou", "dgvSoSo" };

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace AlmeRa.Tests
 {
-    /// <summary>Job 1: the version label and the online version check.</summary>
+    /// <summary>The version label and the online version check.</summary>
     public class UpdateCheckTests
     {
         [Fact]

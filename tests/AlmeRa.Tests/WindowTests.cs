@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AlmeRa.Tests
 {
-    /// <summary>Job 2: the skinned window's close button hides it to the tray; 打开 brings it back; maximize and restore.</summary>
+    /// <summary>The skinned window's close button hides it to the tray; 打开 brings it back; maximize and restore.</summary>
     public class WindowTests
     {
         static void Press(Form form, byte buttonType)
